@@ -1,6 +1,4 @@
-using Brave;
 using FMOD.Studio;
-using Dungeonator;
 using FMODUnity;
 using UnityEngine;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Serialization;
 using UnityEngine.Events;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;

@@ -1,10 +1,8 @@
 using System;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using System.Runtime.CompilerServices;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using CameraBehaviours;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 /// <summary>
@@ -727,6 +726,63 @@ public class CameraBehaviourDataLayer : Il2CppSystem.Object
 		}
 	}
 
+	public unsafe float cameraOffsetModifierX
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CameraBehaviourDataLayer.NativeFieldInfoPtr_cameraOffsetModifierX));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CameraBehaviourDataLayer.NativeFieldInfoPtr_cameraOffsetModifierX)) = value;
+		}
+	}
+
+	public unsafe float cameraOffsetModifierY
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CameraBehaviourDataLayer.NativeFieldInfoPtr_cameraOffsetModifierY));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CameraBehaviourDataLayer.NativeFieldInfoPtr_cameraOffsetModifierY)) = value;
+		}
+	}
+
+	/// <summary>
+	/// Fills each value this layer does not override from other.
+	/// </summary>
+	public unsafe void mergeNull(CameraBehaviourDataLayer other)
+	{
+		IntPtr exc = IntPtr.Zero;
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(other);
+		IL2CPP.il2cpp_runtime_invoke(CameraBehaviourDataLayer.NativeMethodInfoPtr_mergeNull_Public_Void_CameraBehaviourDataLayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// The area mapping is a managed object, so it is kept here by native object rather than in
+	/// native memory; wrappers made anew for the same object see the same mapping.
+	/// </summary>
+	private static readonly System.Collections.Generic.Dictionary<IntPtr, CameraBehaviourAreaMapping> areaMappings = new System.Collections.Generic.Dictionary<IntPtr, CameraBehaviourAreaMapping>();
+
+	public CameraBehaviourAreaMapping SetData(CameraBehaviourAreaMapping mapping)
+	{
+		lock (areaMappings)
+			areaMappings[IL2CPP.Il2CppObjectBaseToPtrNotNull(this)] = mapping;
+		return mapping;
+	}
+
+	/// <summary>
+	/// A new native layer with the given priority, the rest as the native constructor leaves it.
+	/// </summary>
+	public CameraBehaviourDataLayer(int priority) : this()
+	{
+		this.priority = priority;
+	}
+
 	/// <summary>
 	/// Creates a fresh native object and runs its native parameterless constructor. Field defaults
 	/// are therefore whatever that constructor sets, not C# defaults.
@@ -814,6 +870,9 @@ public class CameraBehaviourDataLayer : Il2CppSystem.Object
 		// The constructor is found by metadata token rather than by name. The token only holds for
 		// the exact native assembly it was taken from.
 		CameraBehaviourDataLayer.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraBehaviourDataLayer>.NativeClassPtr, 100666872);
+		CameraBehaviourDataLayer.NativeFieldInfoPtr_cameraOffsetModifierX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CameraBehaviourDataLayer>.NativeClassPtr, "cameraOffsetModifierX");
+		CameraBehaviourDataLayer.NativeFieldInfoPtr_cameraOffsetModifierY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CameraBehaviourDataLayer>.NativeClassPtr, "cameraOffsetModifierY");
+		CameraBehaviourDataLayer.NativeMethodInfoPtr_mergeNull_Public_Void_CameraBehaviourDataLayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CameraBehaviourDataLayer>.NativeClassPtr, false, "mergeNull", "System.Void", "CameraBehaviourDataLayer");
 	}
 
 	/// <summary>
@@ -946,4 +1005,10 @@ public class CameraBehaviourDataLayer : Il2CppSystem.Object
 	/// Handle for the native parameterless constructor, used only by the public constructor above.
 	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_cameraOffsetModifierX;
+
+	private static readonly IntPtr NativeFieldInfoPtr_cameraOffsetModifierY;
+
+	private static readonly IntPtr NativeMethodInfoPtr_mergeNull_Public_Void_CameraBehaviourDataLayer_0;
 }

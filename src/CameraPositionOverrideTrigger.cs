@@ -5,6 +5,14 @@ using System.Linq;
 
 public class CameraPositionOverrideTrigger : MonoBehaviour
 {
+    public CameraPositionOverrideTrigger()
+    {
+    }
+
+    public CameraPositionOverrideTrigger(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
 
     public enum MappingMode
     {

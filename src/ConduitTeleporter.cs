@@ -10,7 +10,7 @@ using UnityEngine;
 /// Wraps a native teleporter object. Every member reads or calls into native memory or native
 /// methods, and none of them keeps managed state of its own.
 /// </summary>
-public class ConduitTeleporter : PrayerListenerBase
+public partial class ConduitTeleporter : PrayerListenerBase
 {
     private static readonly IntPtr NativeFieldInfoPtr_teleporterType;
     private static readonly IntPtr NativeFieldInfoPtr_inaccessibleAtNight;

@@ -46,17 +46,11 @@ public partial class Creature : MonoBehaviour
 	/// </summary>
 	public static bool _groundingLayerMaskSetUp;
 	public bool IsDead { get; set; }
-	public bool CompletelyInvulnerableEvenToIFrameIgnoringAttacks { get; set; }
+	public virtual bool CompletelyInvulnerableEvenToIFrameIgnoringAttacks { get; set; }
 	public float _poise;
 	/// <summary>
 	/// Same one-time pattern for the shared freeze sound held in _standardFreezeSFX.
 	/// </summary>
 	public static bool standardFreezeSFXSetUp;
 	public static EventReference _standardFreezeSFX;
-	/// <summary>
-	/// A count rather than a flag, so overlapping water triggers each add one and the creature
-	/// stays in water until all have been left.
-	/// </summary>
-	public int WaterTriggerCount { get; set; }
-	public float WaterWorldAltitude { get; set; }
 }

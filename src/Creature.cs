@@ -434,4 +434,361 @@ public partial class Creature : MonoBehaviour
 			return *(sbyte*)((IntPtr)IL2CPP.il2cpp_object_unbox(result)) != 0;
 		}
 	}
+
+	public unsafe virtual bool InConduit
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_get_InConduit_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(sbyte*)((IntPtr)IL2CPP.il2cpp_object_unbox(result)) != 0;
+		}
+	}
+
+	public unsafe virtual bool Paused
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_get_Paused_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(sbyte*)((IntPtr)IL2CPP.il2cpp_object_unbox(result)) != 0;
+		}
+	}
+
+	public unsafe virtual int PowerLevel
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_get_PowerLevel_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual float creature_AnimatorSpeed
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_get_creature_AnimatorSpeed_Protected_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual float UnfreezeBlastRadiusFactor
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_get_UnfreezeBlastRadiusFactor_Protected_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual void creature_Awake()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_creature_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual void creature_datSetup()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_creature_datSetup_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual void creature_FixedUpdate()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_creature_FixedUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual void creature_OnAnimatorMove()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_creature_OnAnimatorMove_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual void OnDestroy()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual void OnTouchKillbox()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_OnTouchKillbox_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual void onFreeze()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_onFreeze_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual void onUnfreeze()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_onUnfreeze_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual void onFall()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_onFall_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual void onLand()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_onLand_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	protected unsafe virtual void ReceivedDamageEffects(bool fromRight, int amount)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&fromRight);
+		args[1] = (IntPtr)(&amount);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_ReceivedDamageEffects_Protected_Virtual_New_Void_Boolean_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	protected unsafe virtual void BlockDamageEffects(bool fromRight)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&fromRight);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_BlockDamageEffects_Protected_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	protected unsafe virtual int modifyDamage(int target, int amount)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&target);
+		args[1] = (IntPtr)(&amount);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_modifyDamage_Protected_Virtual_New_Int32_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+	}
+
+	protected unsafe virtual int modifyPoiseDamage(int target, int amount)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&target);
+		args[1] = (IntPtr)(&amount);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Creature.NativeMethodInfoPtr_modifyPoiseDamage_Protected_Virtual_New_Int32_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Poise_Public_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_alwaysFlinch_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefillPoise_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ResetAnimationStates_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IFrameInvincible_Public_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_MercyInvincible_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ShieldBreakMercyInvincibility_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_MercyBlockInvincible_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_hurtInvincibilityDuration_Protected_Virtual_New_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_blockInvincibilityDuration_Protected_Virtual_New_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_DamageFactor_Public_Virtual_New_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_HitForceFactor_Public_Virtual_New_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_PoisePowerAdjust_Public_Virtual_New_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_NormalizeHP_Public_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_NormalizedPoise_Public_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_standardFreezeSFX_Protected_Static_EventReference_0;
+	private static readonly IntPtr NativeMethodInfoPtr_clearFreezeTime_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ClearPoison_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Frozen_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsParryStunned_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_WaterTriggerCount_Public_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_InWater_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_WaterWorldAltitude_Public_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Velocity_Public_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_interruptInterruptibleAudio_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Tetherable_Public_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_TetherToMeInstead_Public_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DoTetherHit_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsParriable_Public_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsParrying_Public_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_navMeshMinSampleDistance_Protected_Virtual_New_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_navMeshMaxSampleDistance_Protected_Virtual_New_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_hp_Protected_Virtual_New_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_staminaAlwaysFull_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_stamina_Protected_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_maxhp_Protected_Virtual_New_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_maxStamina_Protected_Virtual_New_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_maxPoise_Protected_Virtual_New_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_poiseDamagePointsToMegaFlinch_Protected_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Protected_Virtual_New_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_hasHyperArmour_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TestDamage_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_alwaysPlayGeneralHitSFX_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Parry_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_flinchStateAtNomalizedTime_Public_Virtual_New_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Flinch_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_onFlinch_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnFlinchlessHit_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SuppressBlocking_Public_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SuppressPushbuffer_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_SlowInWaterFactor_Protected_Virtual_New_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_isPhysicsBased_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_doNavMeshSnappingAndReturnTrueIfGravityShouldBeApplied_Protected_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_InConduit_Public_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Paused_Public_Virtual_New_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_PowerLevel_Public_Virtual_New_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_creature_AnimatorSpeed_Protected_Virtual_New_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_UnfreezeBlastRadiusFactor_Protected_Virtual_New_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_creature_Awake_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_creature_datSetup_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_creature_FixedUpdate_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_creature_OnAnimatorMove_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnTouchKillbox_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_onFreeze_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_onUnfreeze_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_onFall_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_onLand_Protected_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReceivedDamageEffects_Protected_Virtual_New_Void_Boolean_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BlockDamageEffects_Protected_Virtual_New_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_modifyDamage_Protected_Virtual_New_Int32_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_modifyPoiseDamage_Protected_Virtual_New_Int32_Int32_Int32_0;
+
+	static Creature()
+	{
+		Il2CppClassPointerStore<Creature>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Creature");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Creature>.NativeClassPtr);
+		// No metadata tokens are known for these, so each method is looked up by name, return type and parameter types.
+		IntPtr classPtr = Il2CppClassPointerStore<Creature>.NativeClassPtr;
+		Creature.NativeMethodInfoPtr_get_Poise_Public_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Poise", "System.Int32");
+		Creature.NativeMethodInfoPtr_get_alwaysFlinch_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_alwaysFlinch", "System.Boolean");
+		Creature.NativeMethodInfoPtr_RefillPoise_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RefillPoise", "System.Void");
+		Creature.NativeMethodInfoPtr_ResetAnimationStates_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ResetAnimationStates", "System.Void");
+		Creature.NativeMethodInfoPtr_get_IFrameInvincible_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IFrameInvincible", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_MercyInvincible_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_MercyInvincible", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_ShieldBreakMercyInvincibility_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ShieldBreakMercyInvincibility", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_MercyBlockInvincible_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_MercyBlockInvincible", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_hurtInvincibilityDuration_Protected_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_hurtInvincibilityDuration", "System.Single");
+		Creature.NativeMethodInfoPtr_get_blockInvincibilityDuration_Protected_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_blockInvincibilityDuration", "System.Single");
+		Creature.NativeMethodInfoPtr_get_DamageFactor_Public_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_DamageFactor", "System.Single");
+		Creature.NativeMethodInfoPtr_get_HitForceFactor_Public_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_HitForceFactor", "System.Single");
+		Creature.NativeMethodInfoPtr_get_PoisePowerAdjust_Public_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_PoisePowerAdjust", "System.Int32");
+		Creature.NativeMethodInfoPtr_get_NormalizeHP_Public_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NormalizeHP", "System.Single");
+		Creature.NativeMethodInfoPtr_get_NormalizedPoise_Public_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NormalizedPoise", "System.Single");
+		Creature.NativeMethodInfoPtr_get_standardFreezeSFX_Protected_Static_EventReference_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_standardFreezeSFX", "FMODUnity.EventReference");
+		Creature.NativeMethodInfoPtr_clearFreezeTime_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "clearFreezeTime", "System.Void");
+		Creature.NativeMethodInfoPtr_ClearPoison_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearPoison", "System.Void");
+		Creature.NativeMethodInfoPtr_get_Frozen_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Frozen", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_IsParryStunned_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsParryStunned", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_WaterTriggerCount_Public_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_WaterTriggerCount", "System.Int32");
+		Creature.NativeMethodInfoPtr_get_InWater_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_InWater", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_WaterWorldAltitude_Public_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_WaterWorldAltitude", "System.Single");
+		Creature.NativeMethodInfoPtr_get_Velocity_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Velocity", "UnityEngine.Vector3");
+		Creature.NativeMethodInfoPtr_interruptInterruptibleAudio_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "interruptInterruptibleAudio", "System.Void");
+		Creature.NativeMethodInfoPtr_get_Tetherable_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Tetherable", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_TetherToMeInstead_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_TetherToMeInstead", "System.Boolean");
+		Creature.NativeMethodInfoPtr_DoTetherHit_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DoTetherHit", "System.Void");
+		Creature.NativeMethodInfoPtr_get_IsParriable_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsParriable", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_IsParrying_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsParrying", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_navMeshMinSampleDistance_Protected_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_navMeshMinSampleDistance", "System.Single");
+		Creature.NativeMethodInfoPtr_get_navMeshMaxSampleDistance_Protected_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_navMeshMaxSampleDistance", "System.Single");
+		Creature.NativeMethodInfoPtr_get_hp_Protected_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_hp", "System.Int32");
+		Creature.NativeMethodInfoPtr_get_staminaAlwaysFull_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_staminaAlwaysFull", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_stamina_Protected_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_stamina", "System.Single");
+		Creature.NativeMethodInfoPtr_get_maxhp_Protected_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_maxhp", "System.Int32");
+		Creature.NativeMethodInfoPtr_get_maxStamina_Protected_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_maxStamina", "System.Single");
+		Creature.NativeMethodInfoPtr_get_maxPoise_Protected_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_maxPoise", "System.Int32");
+		Creature.NativeMethodInfoPtr_get_poiseDamagePointsToMegaFlinch_Protected_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_poiseDamagePointsToMegaFlinch", "System.Single");
+		Creature.NativeMethodInfoPtr_Die_Protected_Virtual_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Die", "System.Collections.IEnumerator");
+		Creature.NativeMethodInfoPtr_get_hasHyperArmour_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_hasHyperArmour", "System.Boolean");
+		Creature.NativeMethodInfoPtr_TestDamage_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TestDamage", "System.Void");
+		Creature.NativeMethodInfoPtr_get_alwaysPlayGeneralHitSFX_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_alwaysPlayGeneralHitSFX", "System.Boolean");
+		Creature.NativeMethodInfoPtr_Parry_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Parry", "System.Void");
+		Creature.NativeMethodInfoPtr_get_flinchStateAtNomalizedTime_Public_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_flinchStateAtNomalizedTime", "System.Single");
+		Creature.NativeMethodInfoPtr_Flinch_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Flinch", "System.Void");
+		Creature.NativeMethodInfoPtr_onFlinch_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "onFlinch", "System.Void");
+		Creature.NativeMethodInfoPtr_OnFlinchlessHit_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnFlinchlessHit", "System.Void");
+		Creature.NativeMethodInfoPtr_get_SuppressBlocking_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_SuppressBlocking", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_SuppressPushbuffer_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_SuppressPushbuffer", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_SlowInWaterFactor_Protected_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_SlowInWaterFactor", "System.Single");
+		Creature.NativeMethodInfoPtr_get_isPhysicsBased_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_isPhysicsBased", "System.Boolean");
+		Creature.NativeMethodInfoPtr_doNavMeshSnappingAndReturnTrueIfGravityShouldBeApplied_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "doNavMeshSnappingAndReturnTrueIfGravityShouldBeApplied", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_InConduit_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_InConduit", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_Paused_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Paused", "System.Boolean");
+		Creature.NativeMethodInfoPtr_get_PowerLevel_Public_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_PowerLevel", "System.Int32");
+		Creature.NativeMethodInfoPtr_get_creature_AnimatorSpeed_Protected_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_creature_AnimatorSpeed", "System.Single");
+		Creature.NativeMethodInfoPtr_get_UnfreezeBlastRadiusFactor_Protected_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_UnfreezeBlastRadiusFactor", "System.Single");
+		Creature.NativeMethodInfoPtr_creature_Awake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "creature_Awake", "System.Void");
+		Creature.NativeMethodInfoPtr_creature_datSetup_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "creature_datSetup", "System.Void");
+		Creature.NativeMethodInfoPtr_creature_FixedUpdate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "creature_FixedUpdate", "System.Void");
+		Creature.NativeMethodInfoPtr_creature_OnAnimatorMove_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "creature_OnAnimatorMove", "System.Void");
+		Creature.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnDestroy", "System.Void");
+		Creature.NativeMethodInfoPtr_OnTouchKillbox_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnTouchKillbox", "System.Void");
+		Creature.NativeMethodInfoPtr_onFreeze_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "onFreeze", "System.Void");
+		Creature.NativeMethodInfoPtr_onUnfreeze_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "onUnfreeze", "System.Void");
+		Creature.NativeMethodInfoPtr_onFall_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "onFall", "System.Void");
+		Creature.NativeMethodInfoPtr_onLand_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "onLand", "System.Void");
+		Creature.NativeMethodInfoPtr_ReceivedDamageEffects_Protected_Virtual_New_Void_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReceivedDamageEffects", "System.Void", "System.Boolean", "System.Int32");
+		Creature.NativeMethodInfoPtr_BlockDamageEffects_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BlockDamageEffects", "System.Void", "System.Boolean");
+		Creature.NativeMethodInfoPtr_modifyDamage_Protected_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "modifyDamage", "System.Int32", "System.Int32", "System.Int32");
+		Creature.NativeMethodInfoPtr_modifyPoiseDamage_Protected_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "modifyPoiseDamage", "System.Int32", "System.Int32", "System.Int32");
+	}
+
+	public Creature(IntPtr pointer) : base(pointer)
+	{
+	}
 }

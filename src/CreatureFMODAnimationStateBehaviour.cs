@@ -3,6 +3,14 @@ using UnityEngine;
 
 public class CreatureFMODAnimationStateBehaviour : FMODAnimationStateBehaviour
 {
+	public CreatureFMODAnimationStateBehaviour()
+	{
+	}
+
+	public CreatureFMODAnimationStateBehaviour(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Whether a creature interruption should stop this state's sound.
 	/// </summary>

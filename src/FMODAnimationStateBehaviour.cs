@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 public partial class FMODAnimationStateBehaviour : StateMachineBehaviour {
@@ -39,6 +38,17 @@ public partial class FMODAnimationStateBehaviour : StateMachineBehaviour {
     /// </summary>
     public void StateDebug(AnimatorStateInfo info, string s, params Il2CppSystem.Object[] p) {
     StateDebug(info, s, new Il2CppReferenceArray<Il2CppSystem.Object>(p));
+    }
+
+    [CallerCount(1)]
+    private unsafe void StateDebug(AnimatorStateInfo info, string s, Il2CppReferenceArray<Il2CppSystem.Object> p) {
+        IntPtr* __args = stackalloc IntPtr[3];
+        __args[0] = (IntPtr) (&info);
+        __args[1] = IL2CPP.ManagedStringToIl2Cpp(s);
+        __args[2] = IL2CPP.Il2CppObjectBaseToPtr(p);
+        var __exception_0 = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(FMODAnimationStateBehaviour.NativeMethodInfoPtr_StateDebug_Private_Void_AnimatorStateInfo_String_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception_0);
+      Il2CppException.RaiseExceptionIfNecessary(__exception_0);
     }
     
     static FMODAnimationStateBehaviour() {

@@ -2,7 +2,6 @@
 using System;
 using FMOD.Studio;
 using FMODUnity;
-using Steamworks;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

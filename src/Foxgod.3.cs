@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dawn.Pooling;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -7,6 +7,14 @@ using System.Collections.Generic;
 /// </summary>
 public class Freemlaser : MonoBehaviour
 {
+	public Freemlaser()
+	{
+	}
+
+	public Freemlaser(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public string rowID;
 
 	public bool controlledByAnimationParameter;

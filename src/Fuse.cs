@@ -5,7 +5,6 @@ using FMODUnity;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 public unsafe class Fuse : PrayerListenerBase

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Il2CppSystem.Runtime.InteropServices;
 using Object = Il2CppSystem.Object;
 using IntPtr = System.IntPtr;
 

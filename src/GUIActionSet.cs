@@ -5,7 +5,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
-using UnityEngine.Scripting;
 
 /// <summary>
 /// Managed wrapper over the native GUIActionSet; each property reads or writes the native field

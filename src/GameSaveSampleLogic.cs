@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
 using UnityEngine.SceneManagement;
 
 

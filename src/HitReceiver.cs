@@ -7,6 +7,14 @@ using UnityEngine;
 /// </summary>
 public class HitReceiver : MonoBehaviour
 {
+	public HitReceiver()
+	{
+	}
+
+	public HitReceiver(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Getter-only and virtual, so subclasses override it to opt into receiving hits through
 	/// trigger colliders.

@@ -88,7 +88,7 @@ public class HitTrigger : MonoBehaviour
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 362593, XrefRangeEnd = 362672, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public void Awake()
+	public unsafe void Awake()
 	{
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(HitTrigger.NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
@@ -100,7 +100,7 @@ public class HitTrigger : MonoBehaviour
 	/// without replacing Awake.
 	/// </summary>
 	[CallerCount(3206)]
-	public virtual void hitTrigger_Awake()
+	public virtual unsafe void hitTrigger_Awake()
 	{
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HitTrigger.NativeMethodInfoPtr_hitTrigger_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
@@ -135,6 +135,15 @@ public class HitTrigger : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	protected unsafe void OnCollisionEnter(Collision c)
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
+		IL2CPP.il2cpp_runtime_invoke(HitTrigger.NativeMethodInfoPtr_OnCollisionEnter_Protected_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 362779, RefRangeEnd = 362782, XrefRangeStart = 362674, XrefRangeEnd = 362779, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void doHit(Collider c)
@@ -165,7 +174,7 @@ public class HitTrigger : MonoBehaviour
 
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 362785, RefRangeEnd = 362789, XrefRangeStart = 362782, XrefRangeEnd = 362785, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public HitTrigger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HitTrigger>.NativeClassPtr))
+	public unsafe HitTrigger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HitTrigger>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Without this call the native fields keep their zeroed allocation values.
@@ -228,6 +237,8 @@ public class HitTrigger : MonoBehaviour
         HitTrigger.NativeMethodInfoPtr_doHit_Protected_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HitTrigger>.NativeClassPtr, 100665366);
         HitTrigger.NativeMethodInfoPtr_triggerEnterWithNotHitReceiver_Protected_Virtual_New_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HitTrigger>.NativeClassPtr, 100665367);
         HitTrigger.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HitTrigger>.NativeClassPtr, 100665368);
+        HitTrigger.NativeFieldInfoPtr_TriggerType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HitTrigger>.NativeClassPtr, "TriggerType");
+        HitTrigger.NativeMethodInfoPtr_OnCollisionEnter_Protected_Void_Collision_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HitTrigger>.NativeClassPtr, false, "OnCollisionEnter", "System.Void", "UnityEngine.Collision");
     }
 
 	/// <summary>
@@ -712,6 +723,14 @@ public class HitTrigger : MonoBehaviour
 		}
 	}
 
+	public unsafe HitTriggerType TriggerType
+	{
+		get
+		{
+			return *(HitTriggerType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HitTrigger.NativeFieldInfoPtr_TriggerType));
+		}
+	}
+
 	public unsafe bool _Potent_k__BackingField
 	{
 		get
@@ -824,4 +843,8 @@ public class HitTrigger : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_triggerEnterWithNotHitReceiver_Protected_Virtual_New_Void_Collider_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TriggerType;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnCollisionEnter_Protected_Void_Collision_0;
 }

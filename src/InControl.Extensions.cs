@@ -10,6 +10,13 @@ public static class InControl_Extensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_CopyDefaultBindingsFrom_Public_Static_Void_PlayerAction_PlayerAction_0;
 
+    static InControl_Extensions()
+    {
+        IntPtr cls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "InControl", "Extensions");
+        IL2CPP.il2cpp_runtime_class_init(cls);
+        InControl_Extensions.NativeMethodInfoPtr_CopyDefaultBindingsFrom_Public_Static_Void_PlayerAction_PlayerAction_0 = IL2CPP.GetIl2CppMethod(cls, false, "CopyDefaultBindingsFrom", "System.Void", "InControl.PlayerAction", "InControl.PlayerAction");
+    }
+
     [CallerCount(23)]
     [CachedScanResults(RefRangeStart = 397025, RefRangeEnd = 397048, XrefRangeStart = 396993, XrefRangeEnd = 397025, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static void CopyDefaultBindingsFrom(this InControl.PlayerAction target, InControl.PlayerAction source)

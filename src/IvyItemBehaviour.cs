@@ -31,11 +31,11 @@ public class IvyItemBehaviour : EdibleItemBehaviour
         // The NotNull conversion is the instance passed to the call; the plain conversion on the
         // next line is only used to pick the override.
         var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
+        IntPtr num = IntPtr.Zero;
         // Resolving the virtual method on this object first means a native subclass override runs
         // rather than always the IvyItemBehaviour body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IvyItemBehaviour.NativeMethodInfoPtr_onEat_Protected_Virtual_Void_0), ptr, null, out num);
-        // A native exception is reported through the out value rather than thrown, so it must be
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IvyItemBehaviour.NativeMethodInfoPtr_onEat_Protected_Virtual_Void_0), ptr, null, ref num);
+        // A native exception is reported through num rather than thrown, so it must be
         // checked here or it is silently lost.
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -44,8 +44,8 @@ public class IvyItemBehaviour : EdibleItemBehaviour
     public unsafe override bool okToEat()
     {
         var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
-        var ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IvyItemBehaviour.NativeMethodInfoPtr_okToEat_Protected_Virtual_Boolean_0), ptr, null, out num);
+        IntPtr num = IntPtr.Zero;
+        var ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IvyItemBehaviour.NativeMethodInfoPtr_okToEat_Protected_Virtual_Boolean_0), ptr, null, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
 
         // The native call returns a boxed bool; it is unboxed and read in place, so the result
@@ -56,8 +56,8 @@ public class IvyItemBehaviour : EdibleItemBehaviour
     [CallerCount(0)]
     public unsafe IvyItemBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IvyItemBehaviour>.NativeClassPtr))
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(IvyItemBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        IntPtr num = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IvyItemBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

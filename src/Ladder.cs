@@ -6,6 +6,14 @@ using InControl;
 /// </summary>
 public class Ladder : MonoBehaviour
 {
+	public Ladder()
+	{
+	}
+
+	public Ladder(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
     public float height;
 
     public float engageRadius;

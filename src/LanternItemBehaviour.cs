@@ -35,9 +35,9 @@ public class LanternItemBehaviour : SpecificMagicItemBehaviour
     public unsafe override void OnActionButtonDown_NoBusyCheck()
     {
         var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
+        IntPtr num = IntPtr.Zero;
         // Looked up as a virtual so a native subclass override is the one that runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LanternItemBehaviour.NativeMethodInfoPtr_OnActionButtonDown_NoBusyCheck_Public_Virtual_Void_0), ptr, null, out num);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LanternItemBehaviour.NativeMethodInfoPtr_OnActionButtonDown_NoBusyCheck_Public_Virtual_Void_0), ptr, null, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -46,18 +46,18 @@ public class LanternItemBehaviour : SpecificMagicItemBehaviour
     public unsafe void __lanternToss()
     {
         var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
+        IntPtr num = IntPtr.Zero;
         // Invoked directly without a virtual lookup, so the LanternItemBehaviour body always runs
         // even on a subclass.
-        IL2CPP.il2cpp_runtime_invoke(LanternItemBehaviour.NativeMethodInfoPtr___lanternToss_Protected_Void_0, ptr, null, out num);
+        IL2CPP.il2cpp_runtime_invoke(LanternItemBehaviour.NativeMethodInfoPtr___lanternToss_Protected_Void_0, ptr, null, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     [CallerCount(4)]
     public unsafe LanternItemBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LanternItemBehaviour>.NativeClassPtr))
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(LanternItemBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        IntPtr num = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(LanternItemBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -173,8 +173,8 @@ public class LanternItemBehaviour : SpecificMagicItemBehaviour
         public unsafe void System_IDisposable_Dispose()
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
-            IL2CPP.il2cpp_runtime_invoke(LanternItemBehaviour._onActionButtonDown_d__5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, null, out num);
+            IntPtr num = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(LanternItemBehaviour._onActionButtonDown_d__5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, null, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -184,10 +184,10 @@ public class LanternItemBehaviour : SpecificMagicItemBehaviour
         {
             // Advances the native coroutine one step; false means it has finished.
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr num = IntPtr.Zero;
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(
                 _onActionButtonDown_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, null,
-                out num);
+                ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
 
             // Same boxed-bool unboxing as elsewhere; the runtime must return a non-null box.
@@ -200,9 +200,9 @@ public class LanternItemBehaviour : SpecificMagicItemBehaviour
             get
             {
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
+                IntPtr num = IntPtr.Zero;
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(
-                    _onActionButtonDown_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_Object_0, ptr, null, out num);
+                    _onActionButtonDown_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_Object_0, ptr, null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 var intPtr2 = intPtr;
                 Il2CppSystem.Object result;
@@ -226,11 +226,11 @@ public class LanternItemBehaviour : SpecificMagicItemBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr num = IntPtr.Zero;
             // Forwards to the native Reset; whatever it does, including throwing, surfaces through
             // the exception check.
             IL2CPP.il2cpp_runtime_invoke(
-                _onActionButtonDown_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, null, out num);
+                _onActionButtonDown_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, null, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -240,9 +240,9 @@ public class LanternItemBehaviour : SpecificMagicItemBehaviour
             get
             {
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
+                IntPtr num = IntPtr.Zero;
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(
-                    _onActionButtonDown_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0, ptr, null, out num);
+                    _onActionButtonDown_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0, ptr, null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 var intPtr2 = intPtr;
                 Il2CppSystem.Object result;

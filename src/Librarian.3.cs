@@ -180,6 +180,27 @@ public partial class Librarian : Monster
 
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
 
+        static _dieSequence_d__64()
+        {
+            Il2CppClassPointerStore<_dieSequence_d__64>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Librarian>.NativeClassPtr, "<dieSequence>d__64");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_dieSequence_d__64>.NativeClassPtr);
+            IntPtr cls = Il2CppClassPointerStore<_dieSequence_d__64>.NativeClassPtr;
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(cls, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(cls, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(cls, "<>4__this");
+            // No metadata tokens are known for this class, so its methods are found by name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, ".ctor", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(cls, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(cls, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(cls, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
+        public _dieSequence_d__64(IntPtr pointer) : base(pointer)
+        {
+        }
+
         [CallerCount(3206)]
         public unsafe void System_IDisposable_Dispose()
         {

@@ -6,7 +6,6 @@ using System.Collections;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 /// <summary>
 /// Static wrapper over native math helpers. Every member forwards to the native runtime through
@@ -111,6 +110,32 @@ public static class Mathx
 
 	private static readonly IntPtr NativeMethodInfoPtr_easeOutElastic_Internal_Static_Single_Single_0;
 
+	static Mathx()
+	{
+		// A static class can't be a type argument, so its class pointer is kept here rather than in
+		// Il2CppClassPointerStore.
+		IntPtr cls = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Mathx");
+		IL2CPP.il2cpp_runtime_class_init(cls);
+		Mathx.NativeFieldInfoPtr_flatteningVector = IL2CPP.GetIl2CppField(cls, "flatteningVector");
+		Mathx.NativeFieldInfoPtr_c4 = IL2CPP.GetIl2CppField(cls, "c4");
+		Mathx.NativeMethodInfoPtr_Poisson_Public_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(cls, false, "Poisson", "System.Single", "System.Single");
+		Mathx.NativeMethodInfoPtr_LoopMod_Public_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "LoopMod", "System.Int32", "System.Int32", "System.Int32");
+		Mathx.NativeMethodInfoPtr_xAngleBetween_Public_Static_Single_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(cls, false, "xAngleBetween", "System.Single", "UnityEngine.Vector3", "UnityEngine.Vector3");
+		Mathx.NativeMethodInfoPtr_ApplySmoothTurnToFace_Public_Static_Void_Transform_Single_Vector3_Single_byref_Single_Vector3_0 = IL2CPP.GetIl2CppMethod(cls, false, "ApplySmoothTurnToFace", "System.Void", "UnityEngine.Transform", "System.Single", "UnityEngine.Vector3", "System.Single", "System.Single&", "UnityEngine.Vector3");
+		Mathx.NativeMethodInfoPtr_CalculateSmoothTurnToFaceQuaternion_Public_Static_Quaternion_Single_Vector3_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(cls, false, "CalculateSmoothTurnToFaceQuaternion", "UnityEngine.Quaternion", "System.Single", "UnityEngine.Vector3", "System.Single", "System.Single&");
+		Mathx.NativeMethodInfoPtr_CalculateSmoothTurnToFaceAngle_Public_Static_Single_Single_Vector3_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(cls, false, "CalculateSmoothTurnToFaceAngle", "System.Single", "System.Single", "UnityEngine.Vector3", "System.Single", "System.Single&");
+		Mathx.NativeMethodInfoPtr_FlatChebyshev_Internal_Static_Single_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(cls, false, "FlatChebyshev", "System.Single", "UnityEngine.Vector3", "UnityEngine.Vector3");
+		Mathx.NativeMethodInfoPtr_CalculateTossVelocity_Internal_Static_Vector3_Vector3_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(cls, false, "CalculateTossVelocity", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
+		Mathx.NativeMethodInfoPtr_Octoliniearize_Internal_Static_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(cls, false, "Octoliniearize", "UnityEngine.Vector3", "UnityEngine.Vector3");
+		Mathx.NativeMethodInfoPtr_Choose_Internal_Static_Void_ArrayOf_Action_0 = IL2CPP.GetIl2CppMethod(cls, false, "Choose", "System.Void", "System.Action[]");
+		Mathx.NativeMethodInfoPtr_RandomElement_Internal_Static_T_ArrayOf_T_0 = IL2CPP.GetIl2CppMethod(cls, true, "RandomElement", "T", "T[]");
+		Mathx.NativeMethodInfoPtr_WaitForTrue_Internal_Static_IEnumerator_TestDelegate_0 = IL2CPP.GetIl2CppMethod(cls, false, "WaitForTrue", "System.Collections.IEnumerator", "Mathx.TestDelegate");
+		Mathx.NativeMethodInfoPtr_WaitForSecondsWhileDoing_Internal_Static_IEnumerator_Single_WhileDoDelegate_0 = IL2CPP.GetIl2CppMethod(cls, false, "WaitForSecondsWhileDoing", "System.Collections.IEnumerator", "System.Single", "Mathx.WhileDoDelegate");
+		Mathx.NativeMethodInfoPtr_UnscaledWaitForSecondsWhileDoing_Internal_Static_IEnumerator_Single_WhileDoDelegate_0 = IL2CPP.GetIl2CppMethod(cls, false, "UnscaledWaitForSecondsWhileDoing", "System.Collections.IEnumerator", "System.Single", "Mathx.WhileDoDelegate");
+		Mathx.NativeMethodInfoPtr_DotToLinearDot_Internal_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(cls, false, "DotToLinearDot", "System.Single", "System.Single");
+		Mathx.NativeMethodInfoPtr_easeOutElastic_Internal_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(cls, false, "easeOutElastic", "System.Single", "System.Single");
+	}
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 401459, RefRangeEnd = 401460, XrefRangeStart = 401455, XrefRangeEnd = 401459, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppSystem.Collections.IEnumerator WaitForTrue(Mathx.TestDelegate fn)
@@ -171,6 +196,16 @@ public static class Mathx
 		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0;
+
+		static TestDelegate()
+		{
+			Il2CppClassPointerStore<Mathx.TestDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Mathx"), "TestDelegate");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mathx.TestDelegate>.NativeClassPtr);
+			Mathx.TestDelegate.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx.TestDelegate>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+			Mathx.TestDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx.TestDelegate>.NativeClassPtr, false, "Invoke", "System.Boolean");
+			Mathx.TestDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx.TestDelegate>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "System.AsyncCallback", "System.Object");
+			Mathx.TestDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx.TestDelegate>.NativeClassPtr, false, "EndInvoke", "System.Boolean", "System.IAsyncResult");
+		}
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 401330, RefRangeEnd = 401331, XrefRangeStart = 401330, XrefRangeEnd = 401330, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -281,6 +316,16 @@ public static class Mathx
 
 		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
+		static WhileDoDelegate()
+		{
+			Il2CppClassPointerStore<Mathx.WhileDoDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Mathx"), "WhileDoDelegate");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mathx.WhileDoDelegate>.NativeClassPtr);
+			Mathx.WhileDoDelegate.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx.WhileDoDelegate>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+			Mathx.WhileDoDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx.WhileDoDelegate>.NativeClassPtr, false, "Invoke", "System.Void", "System.Single");
+			Mathx.WhileDoDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Single_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx.WhileDoDelegate>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "System.Single", "System.AsyncCallback", "System.Object");
+			Mathx.WhileDoDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx.WhileDoDelegate>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
+		}
+
 		[CallerCount(1)]
 		public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
@@ -360,6 +405,21 @@ public static class Mathx
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+
+		static _WaitForTrue_d__13()
+		{
+			Il2CppClassPointerStore<Mathx._WaitForTrue_d__13>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Mathx"), "<WaitForTrue>d__13");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mathx._WaitForTrue_d__13>.NativeClassPtr);
+			Mathx._WaitForTrue_d__13.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._WaitForTrue_d__13>.NativeClassPtr, "<>1__state");
+			Mathx._WaitForTrue_d__13.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._WaitForTrue_d__13>.NativeClassPtr, "<>2__current");
+			Mathx._WaitForTrue_d__13.NativeFieldInfoPtr_fn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._WaitForTrue_d__13>.NativeClassPtr, "fn");
+			Mathx._WaitForTrue_d__13.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForTrue_d__13>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+			Mathx._WaitForTrue_d__13.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForTrue_d__13>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			Mathx._WaitForTrue_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForTrue_d__13>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			Mathx._WaitForTrue_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForTrue_d__13>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			Mathx._WaitForTrue_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForTrue_d__13>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			Mathx._WaitForTrue_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForTrue_d__13>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
 
 		/// <summary>
 		/// Releases the native iterator through its IDisposable implementation.
@@ -560,6 +620,23 @@ public static class Mathx
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+
+		static _WaitForSecondsWhileDoing_d__15()
+		{
+			Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Mathx"), "<WaitForSecondsWhileDoing>d__15");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr);
+			Mathx._WaitForSecondsWhileDoing_d__15.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr, "<>1__state");
+			Mathx._WaitForSecondsWhileDoing_d__15.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr, "<>2__current");
+			Mathx._WaitForSecondsWhileDoing_d__15.NativeFieldInfoPtr_duration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr, "duration");
+			Mathx._WaitForSecondsWhileDoing_d__15.NativeFieldInfoPtr_fn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr, "fn");
+			Mathx._WaitForSecondsWhileDoing_d__15.NativeFieldInfoPtr__f_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr, "<f>5__2");
+			Mathx._WaitForSecondsWhileDoing_d__15.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+			Mathx._WaitForSecondsWhileDoing_d__15.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			Mathx._WaitForSecondsWhileDoing_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			Mathx._WaitForSecondsWhileDoing_d__15.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			Mathx._WaitForSecondsWhileDoing_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			Mathx._WaitForSecondsWhileDoing_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._WaitForSecondsWhileDoing_d__15>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
 
 		[CallerCount(3206)]
 		public unsafe void System_IDisposable_Dispose()
@@ -766,6 +843,23 @@ public static class Mathx
 
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
 
+		static _UnscaledWaitForSecondsWhileDoing_d__16()
+		{
+			Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Mathx"), "<UnscaledWaitForSecondsWhileDoing>d__16");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr);
+			Mathx._UnscaledWaitForSecondsWhileDoing_d__16.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr, "<>1__state");
+			Mathx._UnscaledWaitForSecondsWhileDoing_d__16.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr, "<>2__current");
+			Mathx._UnscaledWaitForSecondsWhileDoing_d__16.NativeFieldInfoPtr_duration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr, "duration");
+			Mathx._UnscaledWaitForSecondsWhileDoing_d__16.NativeFieldInfoPtr_fn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr, "fn");
+			Mathx._UnscaledWaitForSecondsWhileDoing_d__16.NativeFieldInfoPtr__f_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr, "<f>5__2");
+			Mathx._UnscaledWaitForSecondsWhileDoing_d__16.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+			Mathx._UnscaledWaitForSecondsWhileDoing_d__16.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			Mathx._UnscaledWaitForSecondsWhileDoing_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			Mathx._UnscaledWaitForSecondsWhileDoing_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			Mathx._UnscaledWaitForSecondsWhileDoing_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			Mathx._UnscaledWaitForSecondsWhileDoing_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mathx._UnscaledWaitForSecondsWhileDoing_d__16>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
+
 		[CallerCount(3206)]
 		public unsafe void System_IDisposable_Dispose()
 		{
@@ -935,6 +1029,6 @@ public static class Mathx
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_RandomElement_Internal_Static_T_ArrayOf_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RandomElement_Internal_Static_T_ArrayOf_T_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Mathx"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 }

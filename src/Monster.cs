@@ -145,6 +145,10 @@ public class Monster : Creature
 
 	private static readonly IntPtr NativeMethodInfoPtr_get_neverSleepDueToPlayerDistance_Protected_Virtual_New_Boolean_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_allowCulling_Protected_Virtual_New_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsDeadAndNotAboutToSpawnANewMonster_Public_Virtual_New_Boolean_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr_ModifyAttackPower_Public_Virtual_Single_Single_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ModifyDefensePower_Public_Virtual_Single_Single_0;
@@ -463,6 +467,32 @@ public class Monster : Creature
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* param = null;
 			IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Monster.NativeMethodInfoPtr_get_neverSleepDueToPlayerDistance_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnval);
+		}
+	}
+
+	public virtual unsafe bool allowCulling
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* param = null;
+			IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Monster.NativeMethodInfoPtr_get_allowCulling_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnval);
+		}
+	}
+
+	public virtual unsafe bool IsDeadAndNotAboutToSpawnANewMonster
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* param = null;
+			IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Monster.NativeMethodInfoPtr_get_IsDeadAndNotAboutToSpawnANewMonster_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnval);
 		}
@@ -787,6 +817,9 @@ public class Monster : Creature
 		Monster.NativeMethodInfoPtr_shareAggro_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Monster>.NativeClassPtr, 100666278);
 		Monster.NativeMethodInfoPtr___flash_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Monster>.NativeClassPtr, 100666279);
 		Monster.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Monster>.NativeClassPtr, 100666280);
+		// These two have no known metadata token, so they are found by name and signature.
+		Monster.NativeMethodInfoPtr_get_allowCulling_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "get_allowCulling", "System.Boolean");
+		Monster.NativeMethodInfoPtr_get_IsDeadAndNotAboutToSpawnANewMonster_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Monster>.NativeClassPtr, false, "get_IsDeadAndNotAboutToSpawnANewMonster", "System.Boolean");
 	}
 
 	/// <summary>

@@ -1,5 +1,9 @@
 public class OfferingItem : Item
 {
+    public OfferingItem(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public Item upgradeItemReceived;
     public string statLabelLocKey;
     public string statLabelLocKey_short;

@@ -10,7 +10,6 @@ using FMODUnity;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
-using UnityEngine.Video;
 
 public partial class OptionsGUI : GUIMode
 {

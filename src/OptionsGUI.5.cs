@@ -5,7 +5,6 @@ using UnityEngine.EventSystems;
 
 public partial class OptionsGUI : GUIMode
 {
-	[ObfuscatedName("OptionsGUI/<beforeDisable>d__24")]
 	public sealed partial class _beforeDisable_d__24 : Il2CppSystem.Object
 	{
 		/// <summary>
@@ -107,7 +106,7 @@ public partial class OptionsGUI : GUIMode
 		private static readonly IntPtr NativeMethodInfoPtr__addButton_b__1_Internal_Void_BaseEventData_0;
 
 		[CallerCount(786)]
-		public __c__DisplayClass46_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr))
+		public unsafe __c__DisplayClass46_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
 			// The native constructor must run on the freshly allocated object; allocation alone
@@ -283,12 +282,66 @@ public partial class OptionsGUI : GUIMode
 		private static readonly IntPtr NativeMethodInfoPtr__page_extras_b__85_0_Internal_Void_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr__page_extras_b__85_1_Internal_Void_Int32_0;
 
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<OptionsGUI>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			IntPtr cls = Il2CppClassPointerStore<__c>.NativeClassPtr;
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(cls, "<>9");
+			NativeFieldInfoPtr___9__59_0 = IL2CPP.GetIl2CppField(cls, "<>9__59_0");
+			NativeFieldInfoPtr___9__59_1 = IL2CPP.GetIl2CppField(cls, "<>9__59_1");
+			NativeFieldInfoPtr___9__59_2 = IL2CPP.GetIl2CppField(cls, "<>9__59_2");
+			NativeFieldInfoPtr___9__59_3 = IL2CPP.GetIl2CppField(cls, "<>9__59_3");
+			NativeFieldInfoPtr___9__68_0 = IL2CPP.GetIl2CppField(cls, "<>9__68_0");
+			NativeFieldInfoPtr___9__69_2 = IL2CPP.GetIl2CppField(cls, "<>9__69_2");
+			NativeFieldInfoPtr___9__69_3 = IL2CPP.GetIl2CppField(cls, "<>9__69_3");
+			NativeFieldInfoPtr___9__69_4 = IL2CPP.GetIl2CppField(cls, "<>9__69_4");
+			NativeFieldInfoPtr___9__69_5 = IL2CPP.GetIl2CppField(cls, "<>9__69_5");
+			NativeFieldInfoPtr___9__69_6 = IL2CPP.GetIl2CppField(cls, "<>9__69_6");
+			NativeFieldInfoPtr___9__84_9 = IL2CPP.GetIl2CppField(cls, "<>9__84_9");
+			NativeFieldInfoPtr___9__84_0 = IL2CPP.GetIl2CppField(cls, "<>9__84_0");
+			NativeFieldInfoPtr___9__84_1 = IL2CPP.GetIl2CppField(cls, "<>9__84_1");
+			NativeFieldInfoPtr___9__84_2 = IL2CPP.GetIl2CppField(cls, "<>9__84_2");
+			NativeFieldInfoPtr___9__84_3 = IL2CPP.GetIl2CppField(cls, "<>9__84_3");
+			NativeFieldInfoPtr___9__84_4 = IL2CPP.GetIl2CppField(cls, "<>9__84_4");
+			NativeFieldInfoPtr___9__84_5 = IL2CPP.GetIl2CppField(cls, "<>9__84_5");
+			NativeFieldInfoPtr___9__84_6 = IL2CPP.GetIl2CppField(cls, "<>9__84_6");
+			NativeFieldInfoPtr___9__85_0 = IL2CPP.GetIl2CppField(cls, "<>9__85_0");
+			NativeFieldInfoPtr___9__85_1 = IL2CPP.GetIl2CppField(cls, "<>9__85_1");
+			// No metadata tokens are known for this class, so its methods are found by name and signature.
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__page_audio_b__59_0_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_audio>b__59_0", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_audio_b__59_1_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_audio>b__59_1", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_audio_b__59_2_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_audio>b__59_2", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_audio_b__59_3_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_audio>b__59_3", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__addBrightnessButton_b__68_0_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<addBrightnessButton>b__68_0", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_graphics_b__69_2_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_graphics>b__69_2", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_graphics_b__69_3_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_graphics>b__69_3", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_graphics_b__69_4_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_graphics>b__69_4", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_graphics_b__69_5_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_graphics>b__69_5", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_graphics_b__69_6_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_graphics>b__69_6", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_accessibility_b__84_9_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_accessibility>b__84_9", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_accessibility_b__84_0_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_accessibility>b__84_0", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_accessibility_b__84_1_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_accessibility>b__84_1", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_accessibility_b__84_2_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_accessibility>b__84_2", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_accessibility_b__84_3_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_accessibility>b__84_3", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_accessibility_b__84_4_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_accessibility>b__84_4", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_accessibility_b__84_5_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_accessibility>b__84_5", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_accessibility_b__84_6_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_accessibility>b__84_6", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_extras_b__85_0_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_extras>b__85_0", "System.Void", "System.Int32");
+			NativeMethodInfoPtr__page_extras_b__85_1_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(cls, false, "<page_extras>b__85_1", "System.Void", "System.Int32");
+		}
+
+		public __c(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Allocates a native instance and runs its native constructor, rethrowing any native
 		/// exception.
 		/// </summary>
 		[CallerCount(786)]
-		public __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
+		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);

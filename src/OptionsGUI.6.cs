@@ -6,6 +6,16 @@ public partial class OptionsGUI : GUIMode
 {
     public sealed partial class _saveDisplaySettingsAndPopPage_cr_d__67 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+
         /// <summary>
         /// Runs the native Dispose on this iterator. Native code may throw; the exception is
         /// rethrown here on the managed side.
@@ -561,6 +571,21 @@ public partial class OptionsGUI : GUIMode
         private static readonly nint NativeFieldInfoPtr_remapKeyboard;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static __c__DisplayClass80_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<OptionsGUI>.NativeClassPtr, "<>c__DisplayClass80_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr);
+            IntPtr cls = Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr;
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(cls, "<>4__this");
+            NativeFieldInfoPtr_remapKeyboard = IL2CPP.GetIl2CppField(cls, "remapKeyboard");
+            // No metadata tokens are known for this class, so its methods are found by name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, ".ctor", "System.Void");
+        }
+
+        public __c__DisplayClass80_0(IntPtr pointer) : base(pointer)
+        {
+        }
 
         /// <summary>
         /// Allocates a new native object and then runs its native constructor. il2cpp_object_new

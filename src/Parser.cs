@@ -201,9 +201,6 @@ public abstract class Parser {
 			else
 			{
 				
-				// Spaces are stripped from all of input here, so later characters are no longer
-				// separated by spaces.
-				input = input.Replace(" ", "");
 				p = firstChar.ToString();
 				// A punctuation match replaces p with its position in punctuation ("0", "1" or
 				// "2"). The p tests below then compare against letters, so punctuation never

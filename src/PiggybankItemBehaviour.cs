@@ -3,11 +3,9 @@ using System.Reflection;
 using FMOD.Studio;
 using FMODUnity;
 using Il2CppSystem.Collections.Generic;
-using Steamworks;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnityEngine.Internal;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 

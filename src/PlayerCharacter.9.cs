@@ -7,7 +7,6 @@ using UnityEngine.SceneManagement;
 using TMPro;
 
 using System.Security.Cryptography;
-using UnityEngine.Audio;
 using FMODUnity;
 using InControl;
 using UnhollowerBaseLib;

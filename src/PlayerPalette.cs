@@ -9,7 +9,7 @@ using UnityEngine;
 /// native object through cached field and method handles, so the data lives on the native side and
 /// this class holds none of it.
 /// </summary>
-public class PlayerPalette : MonoBehaviour
+public partial class PlayerPalette : MonoBehaviour
 {
 	/// <summary>
 	/// Field and method handles are resolved once in the static constructor and stay valid for the

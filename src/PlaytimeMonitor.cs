@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using InControl;
-using Steamworks;
 using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

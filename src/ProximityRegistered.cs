@@ -114,6 +114,14 @@ public class ProximityRegistered<T> : MonoBehaviour where T : ProximityRegistere
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	public unsafe void Start()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(ProximityRegistered<T>.NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	[CallerCount(1), CachedScanResults(RefRangeStart = 358555, RefRangeEnd = 358556, XrefRangeStart = 358544, XrefRangeEnd = 358555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnTriggerEnter(Collider c)
 	{
@@ -202,6 +210,7 @@ public class ProximityRegistered<T> : MonoBehaviour where T : ProximityRegistere
 		ProximityRegistered<T>.NativeMethodInfoPtr_OnDestroy_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProximityRegistered<T>>.NativeClassPtr, 100664960);
 		ProximityRegistered<T>.NativeMethodInfoPtr_OnDisable_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProximityRegistered<T>>.NativeClassPtr, 100664961);
 		ProximityRegistered<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProximityRegistered<T>>.NativeClassPtr, 100664962);
+		ProximityRegistered<T>.NativeMethodInfoPtr_Start_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ProximityRegistered<T>>.NativeClassPtr, false, "Start", "System.Void");
 	}
 
 	public ProximityRegistered(IntPtr pointer) : base(pointer)
@@ -324,6 +333,8 @@ public class ProximityRegistered<T> : MonoBehaviour where T : ProximityRegistere
 	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Protected_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Protected_Void_0;
 
 	[Serializable]
 	[ObfuscatedName("ProximityRegistered`1/<>c")]

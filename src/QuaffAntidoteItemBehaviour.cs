@@ -4,7 +4,6 @@ using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnityEngine.Internal;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 

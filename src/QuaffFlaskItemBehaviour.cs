@@ -4,7 +4,6 @@ using UnityEngine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnhollowerBaseLib.Runtime;
 
 public class QuaffFlaskItemBehaviour : QuaffItemBehaviour

@@ -8,7 +8,6 @@ using UnityEngine.AI;
 using UnityEngine.Events;
 using FMODUnity;
 using InControl;
-using Steamworks;
 using TMPro;
 
 public partial class ScavengerBoss : NavigatingMonster

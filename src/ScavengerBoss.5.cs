@@ -17,10 +17,9 @@ public partial class ScavengerBoss : NavigatingMonster
     public Transform arenaCenter;
     public float attackRerollInterval;
     /// <summary>
-    /// Elements are ScavengerBoss.ActionSet entries held as an IL2CPP reference array, so entries
-    /// may be null.
+    /// Elements are plain ScavengerBoss.ActionSet entries, so entries may be null.
     /// </summary>
-    public Il2CppReferenceArray <ScavengerBoss.ActionSet> actionSets;
+    public ScavengerBoss.ActionSet[] actionSets;
     public float telegraphReactionDuration;
     public float telegraphResponseCooldown;
     public Transform gunMuzzle;

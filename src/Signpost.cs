@@ -2,7 +2,7 @@ using System.Collections;
 using FMODUnity;
 using UnityEngine;
 
-public partial class Signpost : MonoBehaviour, IInteractionReceiver
+public partial class Signpost : MonoBehaviour
 {
 	public LanguageLine message;
 
@@ -38,14 +38,14 @@ public partial class Signpost : MonoBehaviour, IInteractionReceiver
 		this.dialog.enforcedMode = DialogSystem.DialogViewMode.FullTextLetterbox;
 	}
 
-	bool IInteractionReceiver.CanReceiveInteration()
+	public bool CanReceiveInteration()
 	{
 		// While a dialog is playing, further interactions are refused, so a second read cannot
 		// start.
 		return !this.dialog.isPlaying;
 	}
 
-	bool IInteractionReceiver.ShouldShowGenericInteractPrompt()
+	public bool ShouldShowGenericInteractPrompt()
 	{
 		return true;
 	}

@@ -4,7 +4,6 @@ using FMODUnity;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Il2CppSystem.Collections.Generic;
-using Steamworks;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

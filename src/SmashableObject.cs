@@ -445,4 +445,25 @@ public partial class SmashableObject : PermanentStateByPosition {
             *(bool*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireCoroutineRunning)) = value;
         }
     }
+    /// <summary>
+    /// Handlers to run once the object is smashed. Managed delegates can't live in the native
+    /// object, so they are kept by its pointer and every wrapper of the same object shares them.
+    /// </summary>
+    private static readonly System.Collections.Generic.Dictionary<nint, System.Action> smashedActions = new System.Collections.Generic.Dictionary<nint, System.Action>();
+    public event System.Action OnSmashedAction {
+        add {
+            nint a = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            lock (smashedActions) {
+                smashedActions.TryGetValue(a, out System.Action b);
+                smashedActions[a] = b + value;
+            }
+        }
+        remove {
+            nint a = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            lock (smashedActions) {
+                smashedActions.TryGetValue(a, out System.Action b);
+                smashedActions[a] = b - value;
+            }
+        }
+    }
 }

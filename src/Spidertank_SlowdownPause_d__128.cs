@@ -7,9 +7,7 @@ using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 public partial class Spidertank : NavigatingMonster {
 

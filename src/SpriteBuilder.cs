@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-using PathologicalGames;
 
 using FMODUnity;
 
@@ -10,6 +9,10 @@ using System.Text.RegularExpressions;
 
 public class SpriteBuilder : MonoBehaviour
 {
+	public SpriteBuilder(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public static float kTMPFontSizeVersusGlyphScaleFactor;
 
 	// Element Properties

@@ -150,6 +150,26 @@ public class StateVariable : ScriptableObject
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    /// <summary>
+    /// Change notifications as an event: a listener added here joins the native subscribers.
+    /// </summary>
+    public ChangeEvent OnChange => new ChangeEvent(this);
+
+    public class ChangeEvent
+    {
+        private readonly StateVariable variable;
+
+        public ChangeEvent(StateVariable variable)
+        {
+            this.variable = variable;
+        }
+
+        public void AddListener(Action listener)
+        {
+            this.variable.SubscribeToChanges(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(listener));
+        }
+    }
+
     public unsafe int _internalInt
     {
         [CallerCount(71)]

@@ -7,6 +7,14 @@ using UnityEngine.UI;
 /// </summary>
 public class UISelector : MonoBehaviour
 {
+	public UISelector()
+	{
+	}
+
+	public UISelector(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public float smoothTime;
 
 	public float tiltFactor;

@@ -13,7 +13,7 @@ public partial class UpgradeAltar : ProximityRegistered<UpgradeAltar>
 		base.StartCoroutine(this._offeringSequence(doneCallback));
 	}
 
-	protected override bool isCandidateForBest { get; }
+	public override bool isCandidateForBest { get; }
 
 	/// <summary>
 	/// Hides the base Start, so base.Start() must stay or base setup is skipped.
@@ -23,7 +23,7 @@ public partial class UpgradeAltar : ProximityRegistered<UpgradeAltar>
 		base.Start();
 	}
 
-	protected override float dotProductAdjustment { get; }
+	public override float dotProductAdjustment { get; }
 
 	public Transform magnetizeSpot;
 

@@ -2,12 +2,19 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
-using UnityEngine.Experimental.Rendering;
 using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;
 
 public class UpgradeStatue : MonoBehaviour
 {
+	public UpgradeStatue()
+	{
+	}
+
+	public UpgradeStatue(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
     public UpgradeType UpgradeType => this.upgradeType;
 
     public int Price => this.price;

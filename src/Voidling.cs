@@ -3,7 +3,6 @@ using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 /// <summary>
 /// Managed wrapper over a native game object: every property reads or writes the native object's

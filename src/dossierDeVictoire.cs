@@ -19,19 +19,19 @@ public class Administrator_angry : NavigatingMonster
 	/// <summary>
 	/// Getter-only with no initializer, so it returns false.
 	/// </summary>
-	protected override bool distanceParameterIsDistanceToFacingTarget { get; }
+	public override bool distanceParameterIsDistanceToFacingTarget { get; }
 
-	protected override bool hasHyperArmour { get; }
+	public override bool hasHyperArmour { get; }
 
-	protected override void creature_Awake()
+	public override void creature_Awake()
 	{
 	}
 
-	protected override void monster_Start()
+	public override void monster_Start()
 	{
 	}
 
-	protected override void LocomotingBehaviourUpdate()
+	public override void LocomotingBehaviourUpdate()
 	{
 	}
 

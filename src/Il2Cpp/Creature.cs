@@ -11,8 +11,6 @@ using InControl;
 using Il2CppSystem.Collections.Generic;
 using FMODUnity;
 
-namespace Il2Cpp
-{
 	public partial class Creature : MonoBehaviour
 	{
 		public Il2CppSystem.Collections.Generic.List<EventInstance> interruptableAudioEventInstances { get; set; }
@@ -66,4 +64,3 @@ namespace Il2Cpp
 		/// </summary>
 		public FMOD.Studio.EventInstance inWaterFMODEventInstance { get; set; }
 	}
-}

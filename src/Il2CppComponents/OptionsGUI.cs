@@ -7,8 +7,6 @@ using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace Il2CppComponents
-{
     public partial class OptionsGUI : GUIMode
     {
         /// <summary>
@@ -670,4 +668,3 @@ namespace Il2CppComponents
 			private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 		}
 	}
-}

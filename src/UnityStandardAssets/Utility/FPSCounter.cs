@@ -6,7 +6,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnhollowerRuntimeLib.XrefScans;
 namespace UnityStandardAssets.Utility
 {
     public class FPSCounter : MonoBehaviour

@@ -1,0 +1,22 @@
+// Proxy of the DepthOfField camera effect; RuntimeCameraQualityController only holds it.
+using System;
+using UnhollowerBaseLib;
+
+namespace UnityStandardAssets.ImageEffects
+{
+	public class DepthOfField : PostEffectsBase
+	{
+		static DepthOfField()
+		{
+			Il2CppClassPointerStore<DepthOfField>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UnityStandardAssets.ImageEffects", "DepthOfField");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DepthOfField>.NativeClassPtr);
+		}
+
+		public DepthOfField(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<DepthOfField>.NativeClassPtr));
+	}
+}

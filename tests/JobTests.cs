@@ -1,0 +1,118 @@
+using System;
+using UnhollowerBaseLib;
+using UnityEngine;
+using Xunit;
+
+// One test a job (shared/jobs.md), through the job's main classes as the start creates and messages them: each is
+// created and takes its messages, every pointer field it declares is resolved, and the data it keeps in native fields
+// comes back intact.
+public class JobTests
+{
+    private static void Job(params Type[] types)
+    {
+        foreach (object instance in Scene.Start(types))
+            Scene.RoundTrip((Il2CppObjectBase)instance);
+    }
+
+    [Fact]
+    public void J01_BootSceneLoadingPortalsSpawning()
+    {
+        Setup.DoStandardSetup();
+        Setup.kStandardManagerPath = "Managers";
+        Assert.Equal("Managers", Setup.kStandardManagerPath);
+        Job(typeof(TitlescreenRouter), typeof(SceneLoader), typeof(PlayerCharacterSpawn), typeof(ScenePortal), typeof(ReturnToCampfireTrigger), typeof(FullscreenFader), typeof(AreaLabel));
+    }
+
+    [Fact]
+    public void J02_SaveFilesProfilePlatformStorage() => Job(typeof(PlatformSaveInterface), typeof(PCSaveSystem), typeof(FileManagementGUI));
+
+    [Fact]
+    public void J03_WorldStateVariablesAndToggles() => Job(typeof(StateVariable), typeof(PermanentStateByPositionManager), typeof(ToggleObjectByStateVariable), typeof(StatefulActive), typeof(NGPActive));
+
+    [Fact]
+    public void J04_TuningDatabaseAndStatSettings() => Job(typeof(Dat), typeof(StaminaSettings));
+
+    [Fact]
+    public void J05_PlayerControlAndStats() => Job(typeof(PlayerCharacter), typeof(PlayerStateBehaviour), typeof(PlayerPalette), typeof(Ladder), typeof(TetherTarget));
+
+    [Fact]
+    public void J06_CreatureFramework() => Job(typeof(Creature), typeof(Monster), typeof(NavigatingMonster), typeof(MonsterStateMonitor), typeof(MonsterAggroGate), typeof(EnemySpawner), typeof(GauntletSpawner));
+
+    [Fact]
+    public void J07_EnemiesAndBosses() => Job(typeof(Foxgod), typeof(Librarian), typeof(ScavengerBoss), typeof(Spidertank), typeof(CryptBoss), typeof(God));
+
+    [Fact]
+    public void J08_Combat() => Job(typeof(HitTrigger), typeof(HitReceiver), typeof(HitQuiver), typeof(FireController), typeof(BombFlask), typeof(TrapTile), typeof(SmashableObject), typeof(ZTarget), typeof(PoisonZone));
+
+    [Fact]
+    public void J09_ItemsInventoryItemUse() => Job(typeof(Item), typeof(ItemBehaviour), typeof(InventoryDisplay), typeof(PotionCombine), typeof(CoinSpawner), typeof(TrinketItem));
+
+    [Fact]
+    public void J10_ChestsPickupsCollectibles() => Job(typeof(Pickup), typeof(Chest), typeof(BloodstainChest), typeof(BloodstainManager), typeof(FairyCollection), typeof(ItemRecepticle));
+
+    [Fact]
+    public void J11_ShopsUpgradesOfferings() => Job(typeof(ShopManager), typeof(ShopGUI), typeof(ShopItem), typeof(WellShop), typeof(TrinketWell), typeof(UpgradeMenu), typeof(UpgradeStatueMenu), typeof(IdolMenu));
+
+    [Fact]
+    public void J12_SpellsAndPrayer() => Job(typeof(HealSpell), typeof(SpellListenerBasic), typeof(PrayerListenerBase), typeof(InputSequenceAssistanceMenu));
+
+    [Fact]
+    public void J13_ConduitNetwork() => Job(typeof(ConduitData), typeof(ConduitNode), typeof(ConduitTeleporter), typeof(Fuse), typeof(ConduitPath), typeof(BeachTeleporter), typeof(ElevatorPlatform));
+
+    [Fact]
+    public void J14_InteractionDoorsPuzzles() => Job(typeof(InteractionTrigger), typeof(Telescope), typeof(GElements), typeof(Signpost));
+
+    [Fact]
+    public void J15_NpcsDialogueCutscenes() => Job(typeof(NPC), typeof(NPCDialogue), typeof(BossAnnouncer), typeof(GameOverDecision));
+
+    [Fact]
+    public void J16_GuiModeStack() => Job(typeof(GUIMode), typeof(GUIInput), typeof(SelectableEffects), typeof(UISelector));
+
+    [Fact]
+    public void J17_PauseMenu() => Job(typeof(PauseMenu));
+
+    [Fact]
+    public void J18_OptionsMenu() => Job(typeof(OptionsGUI), typeof(OptionsGUIButton), typeof(OptionsGUIMultiSelect), typeof(RuntimeQualityManager));
+
+    [Fact]
+    public void J19_Hud() => Job(typeof(HUD), typeof(MetersHUD), typeof(PlayerStaminaHUD), typeof(EnemyHealthHUD));
+
+    [Fact]
+    public void J20_Camera() => Job(typeof(CameraBehaviourDataStack), typeof(CameraBehaviourDataLayer), typeof(CameraOverrideBehaviour), typeof(CameraResizer));
+
+    [Fact]
+    public void J21_RenderingLighting() => Job(typeof(FullscreenEffects), typeof(PureDepthSSAO), typeof(CycleController), typeof(CullingManager), typeof(DungeonRoom), typeof(LightFlicker));
+
+    [Fact]
+    public void J22_AnimationHelpers() => Job(typeof(TrackingBone), typeof(iksolver), typeof(Boid), typeof(BoidFlock), typeof(Gyroscope));
+
+    [Fact]
+    public void J23_MusicSfxRumble() => Job(typeof(EnemyAggroBGMControl));
+
+    [Fact]
+    public void J24_GlyphTextAndFonts() => Job(typeof(MixedTextBuilder), typeof(LanguageLine), typeof(LocalizationFontSet), typeof(FontMapping));
+
+    [Fact]
+    public void J25_InputBindings() => Job(typeof(PlayerInput), typeof(InputMonitor), typeof(PlatformHelper));
+
+    [Fact]
+    public void J26_Achievements() => Job(typeof(SteamAchievements), typeof(StubAchievements), typeof(AchievementDebug), typeof(RichPresence));
+
+    [Fact]
+    public void J27_SpeedrunPlaytime() => Job(typeof(SpeedrunData), typeof(SpeedrunFinishlineDisplay), typeof(PlaytimeMonitor));
+
+    [Fact]
+    public void J28_DemoFlow() => Job(typeof(DemoTimer), typeof(DemoEnd), typeof(XboxDemoEnd), typeof(ShowfloorDemo2022), typeof(PlayerCharacterDemoSpawn));
+
+    [Fact]
+    public void J29_GameHelpHints()
+    {
+        GameHelp.GameHelpManager.Setup();
+        GameHelp.GameHelpManager.OnStateChange();
+        Assert.Null(GameHelp.GameHelpManager.Testing_GetCurrentEntries());
+        Job(typeof(GameHelp.GHEntry), typeof(GameHelp.StatevarCondition), typeof(GameHelp.ZoneCondition));
+    }
+
+    [Fact]
+    public void J30_UtilitiesPooling() => Job(typeof(PooledFX), typeof(GlobalPools));
+}
