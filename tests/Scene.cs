@@ -5,6 +5,9 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using Xunit;
 
+// The scene state of the stand-ins is shared, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 // Creates and messages the game's classes the way the start does, and checks what can be seen of their forwarding here.
 public static class Scene
 {
