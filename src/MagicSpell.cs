@@ -24,8 +24,8 @@ public class MagicSpell : MonoBehaviour
 	{
 	}
 
-	// For DollSpell, a plain class deriving from this one; it wraps no native object.
-	protected MagicSpell() : base(IntPtr.Zero)
+	// For DollSpell, a plain class deriving from this one: it gets a native object of its own.
+	protected MagicSpell() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MagicSpell>.NativeClassPtr))
 	{
 	}
 
