@@ -8,10 +8,12 @@ using Xunit;
 // comes back intact.
 public class JobTests
 {
-    private static void Job(params Type[] types)
+    private static object[] Job(params Type[] types)
     {
-        foreach (object instance in Scene.Start(types))
+        object[] instances = Scene.Start(types);
+        foreach (object instance in instances)
             Scene.RoundTrip((Il2CppObjectBase)instance);
+        return instances;
     }
 
     [Fact]
@@ -21,22 +23,62 @@ public class JobTests
         Setup.kStandardManagerPath = "Managers";
         Assert.Equal("Managers", Setup.kStandardManagerPath);
         Job(typeof(TitlescreenRouter), typeof(SceneLoader), typeof(PlayerCharacterSpawn), typeof(ScenePortal), typeof(ReturnToCampfireTrigger), typeof(FullscreenFader), typeof(AreaLabel));
+        SceneLoader.LoadScene("Forest");
+        PlayerCharacterSpawn.GoTo("Forest", "campfire");
     }
 
     [Fact]
-    public void J02_SaveFilesProfilePlatformStorage() => Job(typeof(PlatformSaveInterface), typeof(PCSaveSystem), typeof(FileManagementGUI));
+    public void J02_SaveFilesProfilePlatformStorage()
+    {
+        Job(typeof(PlatformSaveInterface), typeof(PCSaveSystem), typeof(FileManagementGUI));
+        Profile.kTimer = "timer";
+        Assert.Equal("timer", Profile.kTimer);
+        Profile.LoadFromFile("save0");
+        Profile.SetString("door", "open");
+        Profile.SetCampfire("Forest", "campfire");
+        Profile.MarkGameAsStarted();
+        Profile.Save();
+        Profile.NewGamePlusify();
+        Profile.DeleteAll();
+        Assert.Null(Profile.GetString("door"));
+        FileManagementGUI.LoadFileAndStart("save0");
+    }
 
     [Fact]
-    public void J03_WorldStateVariablesAndToggles() => Job(typeof(StateVariable), typeof(PermanentStateByPositionManager), typeof(ToggleObjectByStateVariable), typeof(StatefulActive), typeof(NGPActive));
+    public void J03_WorldStateVariablesAndToggles()
+    {
+        var variable = (StateVariable)Job(typeof(StateVariable), typeof(PermanentStateByPositionManager), typeof(ToggleObjectByStateVariable), typeof(StatefulActive), typeof(NGPActive))[0];
+        variable.SubscribeToChanges(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(new Action(() => { })));
+        Assert.Null(StateVariable.GetStateVariableByName("door"));
+        StateVariable.ResetAllStateVariables();
+    }
 
     [Fact]
-    public void J04_TuningDatabaseAndStatSettings() => Job(typeof(Dat), typeof(StaminaSettings));
+    public void J04_TuningDatabaseAndStatSettings()
+    {
+        Job(typeof(Dat), typeof(StaminaSettings));
+        Dat.loadDatabaseFromFile();
+    }
 
     [Fact]
-    public void J05_PlayerControlAndStats() => Job(typeof(PlayerCharacter), typeof(PlayerStateBehaviour), typeof(PlayerPalette), typeof(Ladder), typeof(TetherTarget));
+    public void J05_PlayerControlAndStats()
+    {
+        Job(typeof(PlayerCharacter), typeof(PlayerStateBehaviour), typeof(PlayerPalette), typeof(Ladder), typeof(TetherTarget));
+        PlayerCharacter.GiveHP(3);
+        PlayerCharacter.GiveMP(2);
+        PlayerCharacter.FlaskSwig_HP();
+        PlayerCharacter.ClimbOnLadder(new Ladder(), 0.5f, new Vector3(1f, 2f, 3f), Quaternion.identity);
+    }
 
     [Fact]
-    public void J06_CreatureFramework() => Job(typeof(Creature), typeof(Monster), typeof(NavigatingMonster), typeof(MonsterStateMonitor), typeof(MonsterAggroGate), typeof(EnemySpawner), typeof(GauntletSpawner));
+    public void J06_CreatureFramework()
+    {
+        var monster = (Monster)Job(typeof(Creature), typeof(Monster), typeof(NavigatingMonster), typeof(MonsterStateMonitor), typeof(MonsterAggroGate), typeof(EnemySpawner), typeof(GauntletSpawner))[1];
+        monster.Flinch();
+        monster.Parry();
+        monster.TestDamage();
+        monster.onAggro();
+    }
 
     [Fact]
     public void J07_EnemiesAndBosses() => Job(typeof(Foxgod), typeof(Librarian), typeof(ScavengerBoss), typeof(Spidertank), typeof(CryptBoss), typeof(God));
@@ -51,7 +93,12 @@ public class JobTests
     public void J10_ChestsPickupsCollectibles() => Job(typeof(Pickup), typeof(Chest), typeof(BloodstainChest), typeof(BloodstainManager), typeof(FairyCollection), typeof(ItemRecepticle));
 
     [Fact]
-    public void J11_ShopsUpgradesOfferings() => Job(typeof(ShopManager), typeof(ShopGUI), typeof(ShopItem), typeof(WellShop), typeof(TrinketWell), typeof(UpgradeMenu), typeof(UpgradeStatueMenu), typeof(IdolMenu));
+    public void J11_ShopsUpgradesOfferings()
+    {
+        object[] shop = Job(typeof(ShopManager), typeof(ShopGUI), typeof(ShopItem), typeof(WellShop), typeof(TrinketWell), typeof(UpgradeMenu), typeof(UpgradeStatueMenu), typeof(IdolMenu));
+        ((ShopGUI)shop[1]).Button_ConfirmPurchase();
+        ((ShopItem)shop[2]).buy();
+    }
 
     [Fact]
     public void J12_SpellsAndPrayer() => Job(typeof(HealSpell), typeof(SpellListenerBasic), typeof(PrayerListenerBase), typeof(InputSequenceAssistanceMenu));
@@ -66,19 +113,41 @@ public class JobTests
     public void J15_NpcsDialogueCutscenes() => Job(typeof(NPC), typeof(NPCDialogue), typeof(BossAnnouncer), typeof(GameOverDecision));
 
     [Fact]
-    public void J16_GuiModeStack() => Job(typeof(GUIMode), typeof(GUIInput), typeof(SelectableEffects), typeof(UISelector));
+    public void J16_GuiModeStack()
+    {
+        var mode = (GUIMode)Job(typeof(GUIMode), typeof(GUIInput), typeof(SelectableEffects), typeof(UISelector))[0];
+        GUIMode.PushMode(mode);
+        GUIMode.PopMode(mode);
+        GUIMode.ClearStack();
+        Assert.Null(GUIMode.GetMode<PauseMenu>());
+    }
 
     [Fact]
-    public void J17_PauseMenu() => Job(typeof(PauseMenu));
+    public void J17_PauseMenu()
+    {
+        Job(typeof(PauseMenu));
+        PauseMenu.ReturnToTitleScreen();
+    }
 
     [Fact]
-    public void J18_OptionsMenu() => Job(typeof(OptionsGUI), typeof(OptionsGUIButton), typeof(OptionsGUIMultiSelect), typeof(RuntimeQualityManager));
+    public void J18_OptionsMenu()
+    {
+        var options = (OptionsGUI)Job(typeof(OptionsGUI), typeof(OptionsGUIButton), typeof(OptionsGUIMultiSelect), typeof(RuntimeQualityManager))[0];
+        options.pushPage(new Action(() => { }));
+        options.popPage();
+    }
 
     [Fact]
     public void J19_Hud() => Job(typeof(HUD), typeof(MetersHUD), typeof(PlayerStaminaHUD), typeof(EnemyHealthHUD));
 
     [Fact]
-    public void J20_Camera() => Job(typeof(CameraBehaviourDataStack), typeof(CameraBehaviourDataLayer), typeof(CameraOverrideBehaviour), typeof(CameraResizer));
+    public void J20_Camera()
+    {
+        var stack = (CameraBehaviourDataStack)Job(typeof(CameraBehaviourDataStack), typeof(CameraBehaviourDataLayer), typeof(CameraOverrideBehaviour), typeof(CameraResizer))[0];
+        var layer = new CameraBehaviourDataLayer(2);
+        stack.AddLayer(layer);
+        stack.RemoveLayer(layer);
+    }
 
     [Fact]
     public void J21_RenderingLighting() => Job(typeof(FullscreenEffects), typeof(PureDepthSSAO), typeof(CycleController), typeof(CullingManager), typeof(DungeonRoom), typeof(LightFlicker));
@@ -90,19 +159,35 @@ public class JobTests
     public void J23_MusicSfxRumble() => Job(typeof(EnemyAggroBGMControl));
 
     [Fact]
-    public void J24_GlyphTextAndFonts() => Job(typeof(MixedTextBuilder), typeof(LanguageLine), typeof(LocalizationFontSet), typeof(FontMapping));
+    public void J24_GlyphTextAndFonts()
+    {
+        var builder = (MixedTextBuilder)Job(typeof(MixedTextBuilder), typeof(LanguageLine), typeof(LocalizationFontSet), typeof(FontMapping))[0];
+        builder.buildFromString("a x.y");
+    }
 
     [Fact]
-    public void J25_InputBindings() => Job(typeof(PlayerInput), typeof(InputMonitor), typeof(PlatformHelper));
+    public void J25_InputBindings()
+    {
+        Job(typeof(PlayerInput), typeof(InputMonitor), typeof(PlatformHelper));
+        PlayerInput.ResetToDefaultBindings();
+    }
 
     [Fact]
     public void J26_Achievements() => Job(typeof(SteamAchievements), typeof(StubAchievements), typeof(AchievementDebug), typeof(RichPresence));
 
     [Fact]
-    public void J27_SpeedrunPlaytime() => Job(typeof(SpeedrunData), typeof(SpeedrunFinishlineDisplay), typeof(PlaytimeMonitor));
+    public void J27_SpeedrunPlaytime()
+    {
+        Job(typeof(SpeedrunData), typeof(SpeedrunFinishlineDisplay), typeof(PlaytimeMonitor));
+        PlaytimeMonitor.RestartTimer();
+    }
 
     [Fact]
-    public void J28_DemoFlow() => Job(typeof(DemoTimer), typeof(DemoEnd), typeof(XboxDemoEnd), typeof(ShowfloorDemo2022), typeof(PlayerCharacterDemoSpawn));
+    public void J28_DemoFlow()
+    {
+        Job(typeof(DemoTimer), typeof(DemoEnd), typeof(XboxDemoEnd), typeof(ShowfloorDemo2022), typeof(PlayerCharacterDemoSpawn));
+        DemoTimer.ResetTimer();
+    }
 
     [Fact]
     public void J29_GameHelpHints()
@@ -114,5 +199,10 @@ public class JobTests
     }
 
     [Fact]
-    public void J30_UtilitiesPooling() => Job(typeof(PooledFX), typeof(GlobalPools));
+    public void J30_UtilitiesPooling()
+    {
+        Job(typeof(PooledFX), typeof(GlobalPools));
+        Lib.Log.Info("pooled", "tests");
+        Lib.Log.Error("failed");
+    }
 }
