@@ -61,12 +61,6 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public Il2CppStructArray(T[] array) : base(IL2CPP.NewArray(Il2CppClassPointerStore<T>.NativeClassPtr, array.Length, sizeof(T)))
-        {
-            for (int i = 0; i < array.Length; i++)
-                this[i] = array[i];
-        }
-
         public override T this[int index]
         {
             get => *(T*)ElementAddress(index, sizeof(T));

@@ -6,11 +6,8 @@ namespace UnhollowerBaseLib.Attributes
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public class CallerCountAttribute : Attribute
     {
-        public readonly int Count;
-
         public CallerCountAttribute(int count)
         {
-            Count = count;
         }
     }
 
@@ -30,11 +27,8 @@ namespace UnhollowerBaseLib.Attributes
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public class ObfuscatedNameAttribute : Attribute
     {
-        public readonly string ObfuscatedName;
-
         public ObfuscatedNameAttribute(string obfuscatedName)
         {
-            ObfuscatedName = obfuscatedName;
         }
     }
 
@@ -52,13 +46,8 @@ namespace UnhollowerBaseLib.Attributes
     [AttributeUsage(AttributeTargets.All, Inherited = false, AllowMultiple = true)]
     public class Il2CppSetOptionAttribute : Attribute
     {
-        public readonly Option Option;
-        public readonly bool Value;
-
         public Il2CppSetOptionAttribute(Option option, bool value)
         {
-            Option = option;
-            Value = value;
         }
     }
 }

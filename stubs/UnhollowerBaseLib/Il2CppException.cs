@@ -5,11 +5,8 @@ namespace UnhollowerBaseLib
 {
     public class Il2CppException : Exception
     {
-        public readonly IntPtr NativeException;
-
         public Il2CppException(IntPtr exception) : base("native exception " + exception)
         {
-            NativeException = exception;
         }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)

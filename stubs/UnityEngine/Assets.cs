@@ -2,7 +2,6 @@
 // AudioModule, IMGUIModule, AssetBundleModule, PhysicsModule): opaque proxies of native objects, plus the few plain
 // members the callers use.
 using System;
-using System.Collections;
 using UnhollowerBaseLib;
 
 namespace UnityEngine
@@ -117,14 +116,11 @@ namespace UnityEngine
     {
         public WaitForSeconds(float seconds) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WaitForSeconds>.NativeClassPtr))
         {
-            this.seconds = seconds;
         }
 
         public WaitForSeconds(IntPtr pointer) : base(pointer)
         {
         }
-
-        internal readonly float seconds;
     }
 
     public sealed class WaitForFixedUpdate : YieldInstruction
@@ -137,16 +133,13 @@ namespace UnityEngine
     // A routine started by MonoBehaviour.StartCoroutine.
     public sealed class Coroutine : YieldInstruction
     {
-        internal Coroutine(IEnumerator routine) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr))
+        internal Coroutine() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr))
         {
-            this.routine = routine;
         }
 
         public Coroutine(IntPtr pointer) : base(pointer)
         {
         }
-
-        internal readonly IEnumerator routine;
     }
 
     public class AsyncOperation : YieldInstruction

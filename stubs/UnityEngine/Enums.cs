@@ -4,13 +4,13 @@ using System;
 namespace UnityEngine
 {
     [Flags]
-    public enum HideFlags { None = 0 }
+    public enum HideFlags { }
 
     public enum SendMessageOptions { RequireReceiver = 0, DontRequireReceiver = 1 }
 
     [Flags]
-    public enum DepthTextureMode { None = 0, Depth = 1 }
+    public enum DepthTextureMode { Depth = 1 }
 
     [Flags]
-    public enum RigidbodyConstraints { None = 0 }
+    public enum RigidbodyConstraints { }
 }

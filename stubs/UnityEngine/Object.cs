@@ -301,7 +301,7 @@ namespace UnityEngine
         public Coroutine StartCoroutine(IEnumerator routine)
         {
             routine.MoveNext();
-            return new Coroutine(routine);
+            return new Coroutine();
         }
     }
 
