@@ -69,20 +69,19 @@ public abstract class Parser {
 				if (isVowel(p))
 				{
 					// remainingString always holds at least firstChar, so this check is always
-					// true. Substring(1, ...) on rm below throws if the vowel is the last
-					// character; the space appended above keeps a following character present for
-					// a final vowel.
+					// true. rm is empty when the vowel is the last character; the tests on rm
+					// below use StartsWith, which is false for an empty rm.
 					if (remainingString.Length > 0)
 					{
 						string rm = remainingString.Substring(1);
-						// "e" followed by "r" becomes the two-letter key "er". The r is removed
+						// "e" followed by "r" becomes the table key "eʳ". The r is removed
 						// from rm, but input is trimmed by p.Length further down, so both
 						// characters leave input.
-						if (rm.Substring(0, 1) == "r" && p == "e") { p = "er"; rm = rm.Substring(1); }
+						if (rm.StartsWith("r", StringComparison.Ordinal) && p == "e") { p = "eʳ"; rm = rm.Substring(1); }
 						// U+0280 after a vowel forces the vowel to "e" and then maps it through
 						// the accent table. "e" maps to "é", so any vowel followed by this mark
 						// becomes "é".
-						if (rm.Substring(0, 1) == "\u0280")
+						if (rm.StartsWith("\u0280", StringComparison.Ordinal))
 						{
 							rm = rm.Substring(1);
 							p = "e";
@@ -99,7 +98,7 @@ public abstract class Parser {
 							for (int j = 0; j < accent.GetLength(0); j++) {
 								if (p == accent[j, 1])
 								{
-									if (rm.Substring(0, 1) == "^" || rm.Substring(0, 1) == "ˆ") { p = accent[j, 0]; rm = rm.Substring(1); break; }
+									if (rm.StartsWith("^", StringComparison.Ordinal) || rm.StartsWith("ˆ", StringComparison.Ordinal)) { p = accent[j, 0]; rm = rm.Substring(1); break; }
 									// The inner loop uses j, not h, so it repeats the same check.
 									// The condition compares p to accent[j, 0] after p has already
 									// matched accent[j, 1]; it only fires when a row's two columns
@@ -115,7 +114,7 @@ public abstract class Parser {
 
 				//Look up the s.
 				int index = findSymbol(p);
-				// Length of the matched key in input. For "er" this is 2, so "er" is dropped from
+				// Length of the matched key in input. For "eʳ" this is 2, so "er" is dropped from
 				// input in one step.
 				int delimit = letterIndex + p.Length;
 				Debug.Log("reached " + 5);
@@ -131,8 +130,8 @@ public abstract class Parser {
 				}
 				else
 				{
-					// A letter with no table entry, for example "er" whose table form is "eʳ", is
-					// skipped one character at a time, and nothing is added to the result.
+					// A letter with no table entry is skipped one character at a time, and
+					// nothing is added to the result.
 					delimit = letterIndex + 1;
 					input = input.Remove(0, delimit);
 				}
@@ -141,25 +140,20 @@ public abstract class Parser {
 			else if (isNumber(p) == true)
 			{
 				// Digits are accumulated in base 10. For "12 ": "1" gives num 1, "2" gives num 12,
-				// then " " ends the loop. p then holds the first non-digit, which has already been
-				// removed from input.
+				// then " " ends the loop. p then holds the first non-digit, which stays in input.
 				int num = 0;
 				p = firstChar.ToString();
 				input = input.Remove(0, p.Length);
 				while (isNumber(p) == true)
 				{
-					// After the last digit is removed, input can be empty. The digit is then not
-					// added, and Substring(0, 1) on the empty string throws. The trailing space
-					// added above keeps the last digit from reaching this case.
-					if (input.Length > 0)
-					{
+					// The digit is added before the next character is read. The loop stops when
+					// input is empty or the next character is not a digit, which stays in input.
+					num *= 10;
+					num += (int)char.GetNumericValue(p, 0);
 
-						num *= 10;
-						num += int.Parse(p);
-					}
-
+					if (input.Length == 0) { break; }
 					p = input.Substring(0, 1);
-					input = input.Remove(0, 1);
+					if (isNumber(p) == true) { input = input.Remove(0, 1); }
 				}
 
 				//compute roman numerals
@@ -252,9 +246,9 @@ public abstract class Parser {
 					int delimit = letterIndex + 1;
 					input = input.Remove(0, delimit);
 				}
-				// A newline symbol is added only when "\n" is all that remains of input. A newline
-				// in the middle is dropped by the branch above.
-				if (input == "\n")
+				// A newline symbol is added when the character just handled is "\n". The branch
+				// above has already removed it from input.
+				if (p == "\n")
 				{
 					ParserSymbol symbol = new ParserSymbol();
 					symbol.isNewline = true;
@@ -311,7 +305,7 @@ public abstract class Parser {
 	/// <summary>
 	/// True only when the string is exactly one digit, or starts with a digit followed by a
 	/// non-digit. "7" and "7a" give true; "12" and "" give false. char.IsNumber also accepts
-	/// Unicode digits and numeric characters beyond 0-9, which int.Parse in parse may reject.
+	/// Unicode digits and numeric characters beyond 0-9; parse reads them with char.GetNumericValue.
 	/// </summary>
 	public static bool isNumber(string input)
 	{

@@ -19,9 +19,9 @@ public class ParserTests
     {
         // A caret after an accented vowel gives the plain vowel; the caret itself adds nothing.
         Assert.Equal(new[] { 0 }, Codes("á^"));
-        // "e" and "r" form the key "er", which has no table entry: the e is skipped and the r stays.
-        Assert.Equal(new[] { 18 }, Codes("er"));
-        Assert.Equal(new[] { 18, 4 }, Codes("ere"));
+        // "e" and "r" form the table key "eʳ", one symbol for both letters.
+        Assert.Equal(new[] { 60 }, Codes("er"));
+        Assert.Equal(new[] { 60, 4 }, Codes("ere"));
     }
 
     [Fact]
@@ -29,6 +29,9 @@ public class ParserTests
     {
         Assert.Equal(new[] { 8 + 37, 0 }, Codes("1 a"));
         Assert.Equal(new[] { 23 + 37, 1 }, Codes("10 b"));
+        // A letter right after a number is kept, and a superscript digit counts as its value.
+        Assert.Equal(new[] { 8 + 37, 0 }, Codes("1a"));
+        Assert.Equal(new[] { 8 + 37 }, Codes("¹"));
         // 14 is "xiv", which no single table entry holds.
         Assert.Empty(Codes("14"));
     }
@@ -38,8 +41,8 @@ public class ParserTests
     {
         // ")" closes a cartouche with the "›" glyph.
         Assert.Equal(new[] { 0, 59 }, Codes("a)"));
-        // A newline inside the text is dropped, and the one that ends it is trimmed away.
-        Assert.Equal(new[] { 0, 1 }, Codes("a\nb"));
+        // A newline inside the text gives a newline symbol, and the one that ends it is trimmed away.
+        Assert.Equal(new[] { 0, -1, 1 }, Codes("a\nb"));
         Assert.Equal(new[] { 0 }, Codes("a\n"));
     }
 }
