@@ -28,9 +28,10 @@ public class ProjectileHitTrigger : HitTrigger
         if (base.TriggerType.Equals(HitTriggerType.Hit))
         {
             base.OnCollisionEnter(c);
-            if (this.disappearAfterHit)
+            if (this.disappearAfterHit && !this.disappearSequenceRunning)
             {
                 this.disappearSequenceRunning = true;
+                base.StartCoroutine(this.disappearSequence());
             }
         }
     }

@@ -34,6 +34,12 @@ public class PlainJobTests
         float expired = projectile.maxLifetime;
         Send(projectile, "FixedUpdate");
         Assert.Equal(expired, projectile.maxLifetime);
+
+        // A hit on a projectile that disappears after hits fades it out and destroys it.
+        var hit = (ProjectileHitTrigger)Program.Create(typeof(ProjectileHitTrigger));
+        hit.disappearAfterHit = true;
+        Send(hit, "OnCollisionEnter");
+        Assert.False(hit);
     }
 
     [Fact]
