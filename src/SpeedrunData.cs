@@ -110,7 +110,7 @@ public class SpeedrunData : Il2CppSystem.Object
 	{
 		get
 		{
-			int result;
+			int result = 0;
 			IL2CPP.il2cpp_field_static_get_value(SpeedrunData.NativeFieldInfoPtr_gameComplete, (void*)(&result));
 			return result;
 		}
