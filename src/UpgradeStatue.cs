@@ -84,7 +84,7 @@ public class UpgradeStatue : MonoBehaviour
 	    // enum; exactly one entry is shown.
 	    this.kobanGraphics[i].SetActive(this.upgradeType == (UpgradeType)i);
 	}
-	this.kobanGraphicsRoot.SetActive(false);
+	this.kobanGraphicsRoot.SetActive(true);
     }
 
     protected UpgradeType upgradeType;

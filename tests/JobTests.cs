@@ -98,6 +98,15 @@ public class JobTests
         object[] shop = Job(typeof(ShopManager), typeof(ShopGUI), typeof(ShopItem), typeof(WellShop), typeof(TrinketWell), typeof(UpgradeMenu), typeof(UpgradeStatueMenu), typeof(IdolMenu));
         ((ShopGUI)shop[1]).Button_ConfirmPurchase();
         ((ShopItem)shop[2]).buy();
+
+        // The statue shows its graphics root with the koban of its upgrade type.
+        var statue = (UpgradeStatue)Program.Create(typeof(UpgradeStatue));
+        GameObject root = new GameObject(), koban = new GameObject();
+        var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+        typeof(UpgradeStatue).GetField("kobanGraphicsRoot", flags).SetValue(statue, root);
+        typeof(UpgradeStatue).GetField("kobanGraphics", flags).SetValue(statue, new[] { koban });
+        Program.Send(statue, Program.Message(typeof(UpgradeStatue), "OnValidate"));
+        Assert.True(root.activeSelf && koban.activeSelf);
     }
 
     [Fact]
