@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 using UnityEngine;
 using Xunit;
 
-// One test a job (shared/jobs.md), through the job's main classes as the start creates and messages them: each is
+// One test a job, through the job's main classes as the start creates and messages them: each is
 // created and takes its messages, every pointer field it declares is resolved, and the data it keeps in native fields
 // comes back intact.
 public class JobTests
@@ -17,7 +17,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J01_BootSceneLoadingPortalsSpawning()
+    public void BootSceneLoadingPortalsSpawning()
     {
         Setup.DoStandardSetup();
         Setup.kStandardManagerPath = "Managers";
@@ -28,7 +28,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J02_SaveFilesProfilePlatformStorage()
+    public void SaveFilesProfilePlatformStorage()
     {
         Job(typeof(PlatformSaveInterface), typeof(PCSaveSystem), typeof(FileManagementGUI));
         Profile.kTimer = "timer";
@@ -45,7 +45,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J03_WorldStateVariablesAndToggles()
+    public void WorldStateVariablesAndToggles()
     {
         var variable = (StateVariable)Job(typeof(StateVariable), typeof(PermanentStateByPositionManager), typeof(ToggleObjectByStateVariable), typeof(StatefulActive), typeof(NGPActive))[0];
         variable.SubscribeToChanges(UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(new Action(() => { })));
@@ -54,14 +54,14 @@ public class JobTests
     }
 
     [Fact]
-    public void J04_TuningDatabaseAndStatSettings()
+    public void TuningDatabaseAndStatSettings()
     {
         Job(typeof(Dat), typeof(StaminaSettings));
         Dat.loadDatabaseFromFile();
     }
 
     [Fact]
-    public void J05_PlayerControlAndStats()
+    public void PlayerControlAndStats()
     {
         Job(typeof(PlayerCharacter), typeof(PlayerStateBehaviour), typeof(PlayerPalette), typeof(Ladder), typeof(TetherTarget));
         PlayerCharacter.GiveHP(3);
@@ -71,7 +71,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J06_CreatureFramework()
+    public void CreatureFramework()
     {
         var monster = (Monster)Job(typeof(Creature), typeof(Monster), typeof(NavigatingMonster), typeof(MonsterStateMonitor), typeof(MonsterAggroGate), typeof(EnemySpawner), typeof(GauntletSpawner))[1];
         monster.Flinch();
@@ -81,19 +81,19 @@ public class JobTests
     }
 
     [Fact]
-    public void J07_EnemiesAndBosses() => Job(typeof(Foxgod), typeof(Librarian), typeof(ScavengerBoss), typeof(Spidertank), typeof(CryptBoss), typeof(God));
+    public void EnemiesAndBosses() => Job(typeof(Foxgod), typeof(Librarian), typeof(ScavengerBoss), typeof(Spidertank), typeof(CryptBoss), typeof(God));
 
     [Fact]
-    public void J08_Combat() => Job(typeof(HitTrigger), typeof(HitReceiver), typeof(HitQuiver), typeof(FireController), typeof(BombFlask), typeof(TrapTile), typeof(SmashableObject), typeof(ZTarget), typeof(PoisonZone));
+    public void Combat() => Job(typeof(HitTrigger), typeof(HitReceiver), typeof(HitQuiver), typeof(FireController), typeof(BombFlask), typeof(TrapTile), typeof(SmashableObject), typeof(ZTarget), typeof(PoisonZone));
 
     [Fact]
-    public void J09_ItemsInventoryItemUse() => Job(typeof(Item), typeof(ItemBehaviour), typeof(InventoryDisplay), typeof(PotionCombine), typeof(CoinSpawner), typeof(TrinketItem));
+    public void ItemsInventoryItemUse() => Job(typeof(Item), typeof(ItemBehaviour), typeof(InventoryDisplay), typeof(PotionCombine), typeof(CoinSpawner), typeof(TrinketItem));
 
     [Fact]
-    public void J10_ChestsPickupsCollectibles() => Job(typeof(Pickup), typeof(Chest), typeof(BloodstainChest), typeof(BloodstainManager), typeof(FairyCollection), typeof(ItemRecepticle));
+    public void ChestsPickupsCollectibles() => Job(typeof(Pickup), typeof(Chest), typeof(BloodstainChest), typeof(BloodstainManager), typeof(FairyCollection), typeof(ItemRecepticle));
 
     [Fact]
-    public void J11_ShopsUpgradesOfferings()
+    public void ShopsUpgradesOfferings()
     {
         object[] shop = Job(typeof(ShopManager), typeof(ShopGUI), typeof(ShopItem), typeof(WellShop), typeof(TrinketWell), typeof(UpgradeMenu), typeof(UpgradeStatueMenu), typeof(IdolMenu));
         ((ShopGUI)shop[1]).Button_ConfirmPurchase();
@@ -110,19 +110,19 @@ public class JobTests
     }
 
     [Fact]
-    public void J12_SpellsAndPrayer() => Job(typeof(HealSpell), typeof(SpellListenerBasic), typeof(PrayerListenerBase), typeof(InputSequenceAssistanceMenu));
+    public void SpellsAndPrayer() => Job(typeof(HealSpell), typeof(SpellListenerBasic), typeof(PrayerListenerBase), typeof(InputSequenceAssistanceMenu));
 
     [Fact]
-    public void J13_ConduitNetwork() => Job(typeof(ConduitData), typeof(ConduitNode), typeof(ConduitTeleporter), typeof(Fuse), typeof(ConduitPath), typeof(BeachTeleporter), typeof(ElevatorPlatform));
+    public void ConduitNetwork() => Job(typeof(ConduitData), typeof(ConduitNode), typeof(ConduitTeleporter), typeof(Fuse), typeof(ConduitPath), typeof(BeachTeleporter), typeof(ElevatorPlatform));
 
     [Fact]
-    public void J14_InteractionDoorsPuzzles() => Job(typeof(InteractionTrigger), typeof(Telescope), typeof(GElements), typeof(Signpost));
+    public void InteractionDoorsPuzzles() => Job(typeof(InteractionTrigger), typeof(Telescope), typeof(GElements), typeof(Signpost));
 
     [Fact]
-    public void J15_NpcsDialogueCutscenes() => Job(typeof(NPC), typeof(NPCDialogue), typeof(BossAnnouncer), typeof(GameOverDecision));
+    public void NpcsDialogueCutscenes() => Job(typeof(NPC), typeof(NPCDialogue), typeof(BossAnnouncer), typeof(GameOverDecision));
 
     [Fact]
-    public void J16_GuiModeStack()
+    public void GuiModeStack()
     {
         var mode = (GUIMode)Job(typeof(GUIMode), typeof(GUIInput), typeof(SelectableEffects), typeof(UISelector))[0];
         GUIMode.PushMode(mode);
@@ -132,14 +132,14 @@ public class JobTests
     }
 
     [Fact]
-    public void J17_PauseMenu()
+    public void PauseMenuReturnsToTitleScreen()
     {
         Job(typeof(PauseMenu));
         PauseMenu.ReturnToTitleScreen();
     }
 
     [Fact]
-    public void J18_OptionsMenu()
+    public void OptionsMenu()
     {
         var options = (OptionsGUI)Job(typeof(OptionsGUI), typeof(OptionsGUIButton), typeof(OptionsGUIMultiSelect), typeof(RuntimeQualityManager))[0];
         options.pushPage(new Action(() => { }));
@@ -147,10 +147,10 @@ public class JobTests
     }
 
     [Fact]
-    public void J19_Hud() => Job(typeof(HUD), typeof(MetersHUD), typeof(PlayerStaminaHUD), typeof(EnemyHealthHUD));
+    public void Hud() => Job(typeof(HUD), typeof(MetersHUD), typeof(PlayerStaminaHUD), typeof(EnemyHealthHUD));
 
     [Fact]
-    public void J20_Camera()
+    public void CameraDataLayers()
     {
         var stack = (CameraBehaviourDataStack)Job(typeof(CameraBehaviourDataStack), typeof(CameraBehaviourDataLayer), typeof(CameraOverrideBehaviour), typeof(CameraResizer))[0];
         var layer = new CameraBehaviourDataLayer(2);
@@ -159,47 +159,47 @@ public class JobTests
     }
 
     [Fact]
-    public void J21_RenderingLighting() => Job(typeof(FullscreenEffects), typeof(PureDepthSSAO), typeof(CycleController), typeof(CullingManager), typeof(DungeonRoom), typeof(LightFlicker));
+    public void RenderingLighting() => Job(typeof(FullscreenEffects), typeof(PureDepthSSAO), typeof(CycleController), typeof(CullingManager), typeof(DungeonRoom), typeof(LightFlicker));
 
     [Fact]
-    public void J22_AnimationHelpers() => Job(typeof(TrackingBone), typeof(iksolver), typeof(Boid), typeof(BoidFlock), typeof(Gyroscope));
+    public void AnimationHelpers() => Job(typeof(TrackingBone), typeof(iksolver), typeof(Boid), typeof(BoidFlock), typeof(Gyroscope));
 
     [Fact]
-    public void J23_MusicSfxRumble() => Job(typeof(EnemyAggroBGMControl));
+    public void MusicSfxRumble() => Job(typeof(EnemyAggroBGMControl));
 
     [Fact]
-    public void J24_GlyphTextAndFonts()
+    public void GlyphTextAndFonts()
     {
         var builder = (MixedTextBuilder)Job(typeof(MixedTextBuilder), typeof(LanguageLine), typeof(LocalizationFontSet), typeof(FontMapping))[0];
         builder.buildFromString("a x.y");
     }
 
     [Fact]
-    public void J25_InputBindings()
+    public void InputBindings()
     {
         Job(typeof(PlayerInput), typeof(InputMonitor), typeof(PlatformHelper));
         PlayerInput.ResetToDefaultBindings();
     }
 
     [Fact]
-    public void J26_Achievements() => Job(typeof(SteamAchievements), typeof(StubAchievements), typeof(AchievementDebug), typeof(RichPresence));
+    public void Achievements() => Job(typeof(SteamAchievements), typeof(StubAchievements), typeof(AchievementDebug), typeof(RichPresence));
 
     [Fact]
-    public void J27_SpeedrunPlaytime()
+    public void SpeedrunPlaytime()
     {
         Job(typeof(SpeedrunData), typeof(SpeedrunFinishlineDisplay), typeof(PlaytimeMonitor));
         PlaytimeMonitor.RestartTimer();
     }
 
     [Fact]
-    public void J28_DemoFlow()
+    public void DemoFlow()
     {
         Job(typeof(DemoTimer), typeof(DemoEnd), typeof(XboxDemoEnd), typeof(ShowfloorDemo2022), typeof(PlayerCharacterDemoSpawn));
         DemoTimer.ResetTimer();
     }
 
     [Fact]
-    public void J29_GameHelpHints()
+    public void GameHelpHints()
     {
         GameHelp.GameHelpManager.Setup();
         GameHelp.GameHelpManager.OnStateChange();
@@ -208,7 +208,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J30_UtilitiesPooling()
+    public void UtilitiesPooling()
     {
         Job(typeof(PooledFX), typeof(GlobalPools));
         Lib.Log.Info("pooled", "tests");

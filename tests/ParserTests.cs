@@ -1,7 +1,7 @@
 using System.Linq;
 using Xunit;
 
-// J24: rune-text parsing, through Parser.parse as ParserTester calls it.
+// Rune-text parsing, through Parser.parse as ParserTester calls it.
 public class ParserTests
 {
     private static int[] Codes(string text) => Parser.parse(text).Select(s => s.isNewline ? -1 : s.spriteCode).ToArray();
