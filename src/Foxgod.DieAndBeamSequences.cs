@@ -432,8 +432,6 @@ public partial class Foxgod : NavigatingMonster
 			Foxgod._beamSequence_d__96.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Foxgod._beamSequence_d__96>.NativeClassPtr, "<>1__state");
 			Foxgod._beamSequence_d__96.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Foxgod._beamSequence_d__96>.NativeClassPtr, "<>2__current");
 			Foxgod._beamSequence_d__96.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Foxgod._beamSequence_d__96>.NativeClassPtr, "<>4__this");
-			// direction, <start>5__2 and <i>5__3 are only resolved here; this wrapper exposes no
-			// accessors for them.
 			Foxgod._beamSequence_d__96.NativeFieldInfoPtr_direction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Foxgod._beamSequence_d__96>.NativeClassPtr, "direction");
 			Foxgod._beamSequence_d__96.NativeFieldInfoPtr__start_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Foxgod._beamSequence_d__96>.NativeClassPtr, "<start>5__2");
 			Foxgod._beamSequence_d__96.NativeFieldInfoPtr__i_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Foxgod._beamSequence_d__96>.NativeClassPtr, "<i>5__3");
