@@ -61,8 +61,7 @@ public class UpgradeStatue : MonoBehaviour
     {
 	// The camera zone is only touched when a player exists and stands within 5 units of the
 	// statue.
-	bool flag = GameManager.Instance.Player != null && Vector3.Distance(GameManager.Instance.Player.transform.position, base.transform.position) <= 5f;
-	if (flag)
+	if (GameManager.Instance.Player != null && Vector3.Distance(GameManager.Instance.Player.transform.position, base.transform.position) <= 5f)
 	{
 	    // The menu view is chosen only while this statue's menu is open and the player is on the
 	    // beach; otherwise the approach view is used.
