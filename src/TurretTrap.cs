@@ -13,16 +13,16 @@ public class TurretTrap : MonoBehaviour
 
 	protected void Update()
 	{
-		GameObject gameObject = GameMaster.I.localPlayer.gameObject;
+		GameObject player = GameMaster.I.localPlayer.gameObject;
 		// Squared distances avoid a square root; both sides must stay squared.
-		if (this.lastSalvoTime >= this.cooldownDuration && (gameObject.transform.position - base.transform.position).sqrMagnitude < this.maxDetectionRange * this.maxDetectionRange)
+		if (this.lastSalvoTime >= this.cooldownDuration && (player.transform.position - base.transform.position).sqrMagnitude < this.maxDetectionRange * this.maxDetectionRange)
 		{
-			Vector3 normalized = (gameObject.transform.position - base.transform.position).normalized;
-			Debug.DrawLine(base.transform.position, base.transform.position + normalized * this.maxDetectionDeflectionRadius, Color.yellow * 2f);
+			Vector3 direction = (player.transform.position - base.transform.position).normalized;
+			Debug.DrawLine(base.transform.position, base.transform.position + direction * this.maxDetectionDeflectionRadius, Color.yellow * 2f);
 			RaycastHit raycastHit;
 			// Fires only when the first hit is the player's own collider, so cover between them
 			// blocks the shot.
-			if (Physics.Raycast(new Ray(base.transform.position, normalized * this.maxDetectionDeflectionRadius * 2f), out raycastHit, this.maxDetectionDeflectionRadius * 2f, this.layerMask) && raycastHit.collider == gameObject.GetComponent<PlayerCommands>().colliderForBulletsToIgnore)
+			if (Physics.Raycast(new Ray(base.transform.position, direction * this.maxDetectionDeflectionRadius * 2f), out raycastHit, this.maxDetectionDeflectionRadius * 2f, this.layerMask) && raycastHit.collider == player.GetComponent<PlayerCommands>().colliderForBulletsToIgnore)
 			{
 				this.shoot();
 			}
@@ -58,14 +58,14 @@ public class TurretTrap : MonoBehaviour
 			// remaining bullets unfired.
 			if (UtilityMethods.checkLineOfSight(this.muzzleTransform.position, target, this.layerMask, out projectedPoint))
 			{
-				Vector3 normalized = (projectedPoint - base.transform.position).normalized;
-				Quaternion quaternion = default(Quaternion);
-				quaternion.SetLookRotation(normalized);
+				Vector3 direction = (projectedPoint - base.transform.position).normalized;
+				Quaternion rotation = default(Quaternion);
+				rotation.SetLookRotation(direction);
 				// The look rotation is composed with the player's rotation, so the bullet heading
 				// depends on how the player is oriented, not only on the turret-to-point
 				// direction.
-				quaternion = GameMaster.I.localPlayer.gameObject.transform.rotation * quaternion;
-				RaycastProjectile raycastProjectile = UnityEngine.Object.Instantiate<RaycastProjectile>(this.bulletPrefab, this.muzzleTransform.position, quaternion);
+				rotation = GameMaster.I.localPlayer.gameObject.transform.rotation * rotation;
+				RaycastProjectile raycastProjectile = UnityEngine.Object.Instantiate<RaycastProjectile>(this.bulletPrefab, this.muzzleTransform.position, rotation);
 				raycastProjectile.velocity = this.bulletVelocity;
 				raycastProjectile.colliderForBulletsToIgnore = this.colliderForBulletsToIgnore;
 				this.muzzleFlashPS.Emit(50);
