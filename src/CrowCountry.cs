@@ -36,10 +36,10 @@ public class ThornDropper : MonoBehaviour
 
     private void Update()
     {
-        var velocity = gameObject.GetComponent<Rigidbody>();
+        var body = gameObject.GetComponent<Rigidbody>();
         // Reassigned every frame, overriding any forces or collisions on the body.
-        velocity.velocity = speed * gameObject.transform.forward;
-        velocity.angularVelocity = gameObject.transform.up * 2f + gameObject.transform.right * 0.8f;
+        body.velocity = speed * gameObject.transform.forward;
+        body.angularVelocity = gameObject.transform.up * 2f + gameObject.transform.right * 0.8f;
         // At speed 10 and 60 fps, each frame adds about 0.167.
         float distance = (lastPosition - gameObject.transform.position).magnitude;
         distanceSinceLastDrop += distance;

@@ -22,7 +22,7 @@ public class VibrationManager : MonoBehaviour
 
 	protected static void UpdateVibration()
 	{
-		float num = 0;
+		float strongest = 0;
 		for (int i = 0; i < Vibration.numberOfSystems; i++)
 		{
 			float left;
@@ -44,14 +44,14 @@ public class VibrationManager : MonoBehaviour
 				(i + 1).ToString()
 			}), out right);
 			// Each level is scaled down by 16; with left at 8 this gives 0.5. Using <= means a tie
-			// still overwrites num.
-			if (num <= left / 16f)
+			// still overwrites strongest.
+			if (strongest <= left / 16f)
 			{
-				num = left / 16f;
+				strongest = left / 16f;
 			}
-			if (num <= right / 16f)
+			if (strongest <= right / 16f)
 			{
-				num = right / 16f;
+				strongest = right / 16f;
 			}
 		}
 	}
