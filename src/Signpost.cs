@@ -32,10 +32,9 @@ public partial class Signpost : MonoBehaviour
 	{
 		Manager.backgroundFade.targetFade = new Color?(new Color(0f, 0f, 0f, 0.5f));
 		this.dialog.showChoices = false;
-		this.dialog.Dialog(this.message, false);
-		// The letterbox view mode is set one frame after Dialog starts, not before it.
-		yield return null;
 		this.dialog.enforcedMode = DialogSystem.DialogViewMode.FullTextLetterbox;
+		this.dialog.Dialog(this.message, false);
+		yield return null;
 	}
 
 	public bool CanReceiveInteration()

@@ -116,7 +116,14 @@ public class JobTests
     public void ConduitNetwork() => Job(typeof(ConduitData), typeof(ConduitNode), typeof(ConduitTeleporter), typeof(Fuse), typeof(ConduitPath), typeof(BeachTeleporter), typeof(ElevatorPlatform));
 
     [Fact]
-    public void InteractionDoorsPuzzles() => Job(typeof(InteractionTrigger), typeof(Telescope), typeof(GElements), typeof(Signpost));
+    public void InteractionDoorsPuzzles()
+    {
+        var signpost = (Signpost)Job(typeof(InteractionTrigger), typeof(Telescope), typeof(GElements), typeof(Signpost))[3];
+        // Reading a signpost opens its dialog in the letterbox view from the start.
+        signpost.dialog = (DialogSystem)Program.Create(typeof(DialogSystem));
+        Assert.True(signpost.Interact(null));
+        Assert.Equal(DialogSystem.DialogViewMode.FullTextLetterbox, signpost.dialog.enforcedMode);
+    }
 
     [Fact]
     public void NpcsDialogueCutscenes() => Job(typeof(NPC), typeof(NPCDialogue), typeof(BossAnnouncer), typeof(GameOverDecision));
