@@ -101,15 +101,15 @@ public class SpriteBuilder : MonoBehaviour
 	public void setupLocalizedTextObject ()
 	{
 		if (this.localizedTextObject) {
+			this.localizedTextObject.text = this._localizedText;
 			if (this.isInUGUI) {
 				this.localizedTextObject.gameObject.SetActive (true);
 				// Width comes from this object's bounds measured in the label's space. Height is
-				// the label's preferred height, read before the new text is assigned below.
+				// the label's preferred height for the new text assigned above.
 				this.localizedTextObject.rectTransform.sizeDelta = new Vector2 (
 					RectTransformUtility.CalculateRelativeRectTransformBounds (this.transform, this.localizedTextObject.rectTransform).size.x,
 					this.localizedTextObject.transform.GetComponent<TMPro.TMP_Text> ().preferredHeight);
 			}
-			this.localizedTextObject.text = this._localizedText;
 			// Move the pivot so the rect's centre sits on the pivot. For example, a centre x of 50
 			// in a 200-wide rect gives a pivot x of 0.25.
 			this.localizedTextObject.rectTransform.pivot = new Vector2 (
