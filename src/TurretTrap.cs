@@ -61,10 +61,6 @@ public class TurretTrap : MonoBehaviour
 				Vector3 direction = (projectedPoint - base.transform.position).normalized;
 				Quaternion rotation = default(Quaternion);
 				rotation.SetLookRotation(direction);
-				// The look rotation is composed with the player's rotation, so the bullet heading
-				// depends on how the player is oriented, not only on the turret-to-point
-				// direction.
-				rotation = GameMaster.I.localPlayer.gameObject.transform.rotation * rotation;
 				RaycastProjectile raycastProjectile = UnityEngine.Object.Instantiate<RaycastProjectile>(this.bulletPrefab, this.muzzleTransform.position, rotation);
 				raycastProjectile.velocity = this.bulletVelocity;
 				raycastProjectile.colliderForBulletsToIgnore = this.colliderForBulletsToIgnore;
