@@ -62,8 +62,9 @@ public abstract class Parser {
 			string p = firstChar.ToString();
 
 			// Both tests look only at the first UTF-16 char. Multi-char entries such as "k̰" or
-			// "t͟s" can never match a single char, so only their base letter is seen here.
-			if(isVowel(firstChar.ToString()) || isConsonant(firstChar.ToString()))
+			// "t͟s" can never match a single char, so only their base letter is seen here. The s or
+			// o of "sca" and "oca" is left to the cartouche test further down.
+			if((isVowel(firstChar.ToString()) || isConsonant(firstChar.ToString())) && !remainingString.StartsWith("sca", StringComparison.Ordinal) && !remainingString.StartsWith("oca", StringComparison.Ordinal))
 			{
 				p = firstChar.ToString();
 				if (isVowel(p))
@@ -178,18 +179,17 @@ public abstract class Parser {
 				}
 
 				Debug.Log("Roman numeral: " + rm);
-				// findSymbol compares the whole string, so only results that exist as a single
-				// table entry ("i", "x", "c", "j" and the like) can be found. Offset 37 shifts
-				// that entry's index into the sprite range used for numerals.
-				int start = findSymbol(rm);
-				ParserSymbol s = new ParserSymbol();
-				if (start >= 0)
+				// Each numeral letter gets a symbol: its table index, shifted by offset 37 into the
+				// sprite range used for numerals. The table has no "v", so a number whose numeral
+				// holds one is left out whole rather than shown as another number.
+				if (rm.All(numeral => findSymbol(numeral.ToString()) >= 0))
 				{
-					s.spriteCode = start + 37;
-					result.Add(s);
-					// This removes every occurrence of the numeral's letters from the rest of
-					// input, not just one, so later words containing those letters lose them.
-					input = input.Replace(rm, "");
+					foreach (char numeral in rm)
+					{
+						ParserSymbol s = new ParserSymbol();
+						s.spriteCode = findSymbol(numeral.ToString()) + 37;
+						result.Add(s);
+					}
 				}
 			}
 			else
@@ -222,6 +222,7 @@ public abstract class Parser {
 								s.spriteCode = start;
 								result.Add(s);
 								input = input.Substring(3);
+								continue;
 							}
 						}
 					}

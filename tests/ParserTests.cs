@@ -32,7 +32,10 @@ public class ParserTests
         // A letter right after a number is kept, and a superscript digit counts as its value.
         Assert.Equal(new[] { 8 + 37, 0 }, Codes("1a"));
         Assert.Equal(new[] { 8 + 37 }, Codes("¹"));
-        // 14 is "xiv", which no single table entry holds.
+        // The text after a number keeps the numeral's letters, and a numeral of several letters gives a symbol a letter.
+        Assert.Equal(new[] { 8 + 37, 0, 8 }, Codes("1 ai"));
+        Assert.Equal(new[] { 23 + 37, 8 + 37, 8 + 37 }, Codes("12"));
+        // 14 is "xiv", and the table has no "v": the number is left out whole, not shown as "xi".
         Assert.Empty(Codes("14"));
     }
 
@@ -41,6 +44,8 @@ public class ParserTests
     {
         // ")" closes a cartouche with the "›" glyph.
         Assert.Equal(new[] { 0, 59 }, Codes("a)"));
+        // "sca" (or "oca") opens one with "‹", and the letter after it is kept.
+        Assert.Equal(new[] { 58, 1, 59 }, Codes("scab)"));
         // A newline inside the text gives a newline symbol, and the one that ends it is trimmed away.
         Assert.Equal(new[] { 0, -1, 1 }, Codes("a\nb"));
         Assert.Equal(new[] { 0 }, Codes("a\n"));
