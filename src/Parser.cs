@@ -182,12 +182,13 @@ public abstract class Parser {
 				// Each numeral letter gets a symbol: its table index, shifted by offset 37 into the
 				// sprite range used for numerals. The table has no "v", so a number whose numeral
 				// holds one is left out whole rather than shown as another number.
-				if (rm.All(numeral => findSymbol(numeral.ToString()) >= 0))
+				int[] starts = rm.Select(numeral => findSymbol(numeral.ToString())).ToArray();
+				if (starts.All(start => start >= 0))
 				{
-					foreach (char numeral in rm)
+					foreach (int start in starts)
 					{
 						ParserSymbol s = new ParserSymbol();
-						s.spriteCode = findSymbol(numeral.ToString()) + 37;
+						s.spriteCode = start + 37;
 						result.Add(s);
 					}
 				}
